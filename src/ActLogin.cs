@@ -252,6 +252,7 @@ namespace syritia
 			DataRow[] rowUser = dsDealers.Tables[1].Select("Dealer='" + btn.Tag.ToString() + "'");
 			if (rowUser.Length == 0) { textViewError.SetText(Resource.String.gbl_invSetups); return; }
 			DataSet dsCache = DB.InitialiseCache();
+			if (dsCache == null) { textViewError.Text = DB.SiteName().ErrorMessage; return; }
 			// An exception from adding the user is swallowed, so the flow continues with a partial
 			// cache; only a returned message stops it.
 			try 

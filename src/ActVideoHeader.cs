@@ -40,7 +40,14 @@ namespace syritia
         {
             // Start the capture activity
             var actVideoCapture = new Intent(this, typeof(VideoActivity));
-            StartActivity(actVideoCapture);
+            StartActivityForResult(actVideoCapture, 0);
+        }
+
+        // VideoActivity returns the intent of its preview, which queues the upload.
+        protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
+        {
+            base.OnActivityResult(requestCode, resultCode, data);
+            if (resultCode == Result.Ok) StartActivity(data);
         }
     }
 }

@@ -8,7 +8,7 @@ using Android.Widget;
 using Android.Content.PM;
 using Android.Graphics;
 using Android.Views;   
-using VideoService;
+using static syritia.VideoService;
 
 namespace syritia
 {

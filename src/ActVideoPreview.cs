@@ -9,7 +9,7 @@ using Android.Views;
 using Android.Widget;
 using Java.IO;
 using Android.Provider;
-using VideoService;
+using static syritia.VideoService;
 
 namespace syritia
 {
@@ -33,7 +33,7 @@ namespace syritia
 
             if (dsCache == null) { dsCache = DB.GetCache(); }
 
-            DealerCode = DB.Cache_TableField(dsCache, "Bookings", "DealerCode");
+            DealerCode = DB.Cache_TableField(dsCache, "ISHeader", "DealerCode");
             EmpNo = Convert.ToInt32(DB.Cache_TableField(dsCache, "Users", "OpNum"));
             ItemId = Intent.GetIntExtra("itemId", 0);
 

@@ -128,6 +128,17 @@ namespace syritia
         public CameraActivity() : base()
         { }
 
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+            SetContentView(Resource.Layout.CameraLay);
+            ItemId = Intent.GetIntExtra("itemId", 0);
+            mCamera = GetCameraInstance();
+            mPreview = new CameraPreview(this, mCamera);
+            FindViewById<Android.Widget.FrameLayout>(Resource.Id.camera_preview).AddView(mPreview);
+            FindViewById<Android.Widget.Button>(Resource.Id.button_capture).Click += CaptureButton_Click;
+        }
+
         private void CaptureButton_Click(object sender, EventArgs e)
         {
             try 

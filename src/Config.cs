@@ -95,10 +95,10 @@ namespace syritia
                         ds.Tables["MASConfig"].Rows[0]["AutoCollapseSections"] = "False";
                         ds.AcceptChanges();
                     }
-                    if (!ds.Tables["MASConfig"].Columns.Contains("RTCWebServer")) //add in RTCWebServer
+                    if (!ds.Tables["MASConfig"].Columns.Contains("RTCServer")) //add in RTCServer
                     {
-                        ds.Tables["MASConfig"].Columns.Add(new DataColumn("RTCWebServer"));
-                        ds.Tables["MASConfig"].Rows[0]["RTCWebServer"] = "rtcwebserver";
+                        ds.Tables["MASConfig"].Columns.Add(new DataColumn("RTCServer"));
+                        ds.Tables["MASConfig"].Rows[0]["RTCServer"] = "rtcwebserver";
                         ds.AcceptChanges();
                     }
                     if (!ds.Tables["MASConfig"].Columns.Contains("ShortcutCreated")) //add in ShortcutCreated

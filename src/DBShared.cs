@@ -858,7 +858,7 @@ namespace syritia
             }
             try
             {
-                ReturnDataBytes rdb = GetVehicleDamageImage(TemplateName, dtUser.Rows[0]["VehicleDamage"].ToString(), "IS000000000.Jpg", false);
+                ReturnDataBytes rdb = GetVehicleDamageImage(TemplateName, dtUser.Rows[0]["Dealer"].ToString(), "IS000000000.Jpg", false);
                 if (rdb.Status == StatusType.Failed)
                 {
                     return cont.GetString(Resource.String.GetVehicleDamageImageFailureWithTemplateList) + TemplateName;
@@ -1057,7 +1057,7 @@ namespace syritia
             }
 
             FileStream fs = new FileStream(mediaFile.AbsolutePath, FileMode.CreateNew);
-            fs.Write(buf, 0, buf.Length - 1);
+            fs.Write(buf, 0, buf.Length);
             fs.Close();
             fs.Dispose();
 

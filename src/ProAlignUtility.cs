@@ -28,7 +28,7 @@ namespace syritia
 
 			DBShared.ReturnDataSet proAlignResult = DB.GetProAlignSettingsAndUnmappedData(headerRow["DealerCode"].ToString(), (int)headerRow["TypeId"], (int)headerRow["Booking"], headerRow["RegNo"].ToString());
 
-			if (proAlignResult.Status != DBShared.SessionStatus.Ok)
+			if (proAlignResult.Status != DBShared.StatusType.OK)
 				return;
 
 			DataSet proAlignDS = proAlignResult.ReturnValue;
@@ -98,7 +98,7 @@ namespace syritia
 
 				// The header ID is written back only after the inspection saved successfully, so
 				// failed saves are retried on the next merge.
-				if (updated && (DB.SaveInspection(headerRow["DealerCode"].ToString(), ref dsTemp).Status == DBShared.SessionStatus.Ok))
+				if (updated && (DB.SaveInspection(headerRow["DealerCode"].ToString(), ref dsTemp).Status == DBShared.StatusType.OK))
 					DB.UpdateProAlignDataHeaderId(headerRow["DealerCode"].ToString(), (int)headerRow["Booking"], headerRow["RegNo"].ToString(), (int)headerRow["Id"]);
 			}
 		}

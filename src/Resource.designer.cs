@@ -106,6 +106,39 @@ namespace syritia {
 			// aapt resource value: 0x7f020019
 			public const int Video1 = 2130837529;
 			
+			// aapt resource value: 0x7f02001a
+			public const int ReadAmber = 2130837530;
+			
+			// aapt resource value: 0x7f02001b
+			public const int ReadGreen = 2130837531;
+			
+			// aapt resource value: 0x7f02001c
+			public const int ReadRed = 2130837532;
+			
+			// aapt resource value: 0x7f02001d
+			public const int ball_orange = 2130837533;
+			
+			// aapt resource value: 0x7f02001e
+			public const int ball_red = 2130837534;
+			
+			// aapt resource value: 0x7f02001f
+			public const int ball_yellow = 2130837535;
+			
+			// aapt resource value: 0x7f020020
+			public const int blank = 2130837536;
+			
+			// aapt resource value: 0x7f020021
+			public const int green_tick = 2130837537;
+			
+			// aapt resource value: 0x7f020022
+			public const int includeMe = 2130837538;
+			
+			// aapt resource value: 0x7f020023
+			public const int includeMeno = 2130837539;
+			
+			// aapt resource value: 0x7f020024
+			public const int reject = 2130837540;
+			
 			static Drawable() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -854,6 +887,507 @@ namespace syritia {
 			// aapt resource value: 0x7f060068
 			public const int wifi_image = 2131099752;
 			
+			// aapt resource value: 0x7f0600f6
+			public const int ProgressBarId = 2131099894;
+			
+			// aapt resource value: 0x7f0600f7
+			public const int ScrollView = 2131099895;
+			
+			// aapt resource value: 0x7f0600f8
+			public const int ScrollView2 = 2131099896;
+			
+			// aapt resource value: 0x7f0600f9
+			public const int TyreDepthInnerLabel = 2131099897;
+			
+			// aapt resource value: 0x7f0600fa
+			public const int TyreDepthOuterLabel = 2131099898;
+			
+			// aapt resource value: 0x7f0600fb
+			public const int addRow = 2131099899;
+			
+			// aapt resource value: 0x7f0600fc
+			public const int autoInner = 2131099900;
+			
+			// aapt resource value: 0x7f0600fd
+			public const int autoMiddle = 2131099901;
+			
+			// aapt resource value: 0x7f0600fe
+			public const int autoOuter = 2131099902;
+			
+			// aapt resource value: 0x7f0600ff
+			public const int btnActClockingMainMenuGetList = 2131099903;
+			
+			// aapt resource value: 0x7f060100
+			public const int btnActInspectionHeaderAddSingleVideo = 2131099904;
+			
+			// aapt resource value: 0x7f060101
+			public const int btnActVideoPreviewPlay = 2131099905;
+			
+			// aapt resource value: 0x7f060102
+			public const int btnActVideoPreviewUpload = 2131099906;
+			
+			// aapt resource value: 0x7f060103
+			public const int btnActivity1 = 2131099907;
+			
+			// aapt resource value: 0x7f060104
+			public const int btnClockOn = 2131099908;
+			
+			// aapt resource value: 0x7f060105
+			public const int btnClocking = 2131099909;
+			
+			// aapt resource value: 0x7f060106
+			public const int btnContinue = 2131099910;
+			
+			// aapt resource value: 0x7f060107
+			public const int btnDamage = 2131099911;
+			
+			// aapt resource value: 0x7f060108
+			public const int btnDelete = 2131099912;
+			
+			// aapt resource value: 0x7f060109
+			public const int btnEndDate = 2131099913;
+			
+			// aapt resource value: 0x7f06010a
+			public const int btnExit = 2131099914;
+			
+			// aapt resource value: 0x7f06010b
+			public const int btnHistory = 2131099915;
+			
+			// aapt resource value: 0x7f06010c
+			public const int btnLastWeek = 2131099916;
+			
+			// aapt resource value: 0x7f06010d
+			public const int btnLogin = 2131099917;
+			
+			// aapt resource value: 0x7f06010e
+			public const int btnMapSave = 2131099918;
+			
+			// aapt resource value: 0x7f06010f
+			public const int btnPhoto = 2131099919;
+			
+			// aapt resource value: 0x7f060110
+			public const int btnRefresh = 2131099920;
+			
+			// aapt resource value: 0x7f060111
+			public const int btnSave = 2131099921;
+			
+			// aapt resource value: 0x7f060112
+			public const int btnSaveInspection = 2131099922;
+			
+			// aapt resource value: 0x7f060113
+			public const int btnSearch = 2131099923;
+			
+			// aapt resource value: 0x7f060114
+			public const int btnSectionEdit = 2131099924;
+			
+			// aapt resource value: 0x7f060115
+			public const int btnShowItems = 2131099925;
+			
+			// aapt resource value: 0x7f060116
+			public const int btnStartDate = 2131099926;
+			
+			// aapt resource value: 0x7f060117
+			public const int btnStartInspection = 2131099927;
+			
+			// aapt resource value: 0x7f060118
+			public const int btnStartWork = 2131099928;
+			
+			// aapt resource value: 0x7f060119
+			public const int btnSwitchLine = 2131099929;
+			
+			// aapt resource value: 0x7f06011a
+			public const int btnThisWeek = 2131099930;
+			
+			// aapt resource value: 0x7f06011b
+			public const int btnToday = 2131099931;
+			
+			// aapt resource value: 0x7f06011c
+			public const int btnUpdateNonProd = 2131099932;
+			
+			// aapt resource value: 0x7f06011d
+			public const int btnVHC = 2131099933;
+			
+			// aapt resource value: 0x7f06011e
+			public const int btnVideo = 2131099934;
+			
+			// aapt resource value: 0x7f06011f
+			public const int btnWorkFound = 2131099935;
+			
+			// aapt resource value: 0x7f060120
+			public const int buttonSettings = 2131099936;
+			
+			// aapt resource value: 0x7f060121
+			public const int button_Settings = 2131099937;
+			
+			// aapt resource value: 0x7f060122
+			public const int checkBoxBPbs = 2131099938;
+			
+			// aapt resource value: 0x7f060123
+			public const int chkEMarker = 2131099939;
+			
+			// aapt resource value: 0x7f060124
+			public const int chkNailKit = 2131099940;
+			
+			// aapt resource value: 0x7f060125
+			public const int chkRunFlat = 2131099941;
+			
+			// aapt resource value: 0x7f060126
+			public const int chkSmartRepair = 2131099942;
+			
+			// aapt resource value: 0x7f060127
+			public const int chkTPMS = 2131099943;
+			
+			// aapt resource value: 0x7f060128
+			public const int chkVideoStatus = 2131099944;
+			
+			// aapt resource value: 0x7f060129
+			public const int diagProgressBar = 2131099945;
+			
+			// aapt resource value: 0x7f06012a
+			public const int dtpDate = 2131099946;
+			
+			// aapt resource value: 0x7f06012b
+			public const int dtpExpiryDate = 2131099947;
+			
+			// aapt resource value: 0x7f06012c
+			public const int editBooking = 2131099948;
+			
+			// aapt resource value: 0x7f06012d
+			public const int editDetails = 2131099949;
+			
+			// aapt resource value: 0x7f06012e
+			public const int editDotCode = 2131099950;
+			
+			// aapt resource value: 0x7f06012f
+			public const int editRegNo = 2131099951;
+			
+			// aapt resource value: 0x7f060130
+			public const int editSoldHours = 2131099952;
+			
+			// aapt resource value: 0x7f060131
+			public const int editTargetTime = 2131099953;
+			
+			// aapt resource value: 0x7f060132
+			public const int editTechNotes = 2131099954;
+			
+			// aapt resource value: 0x7f060133
+			public const int editTxtMileage = 2131099955;
+			
+			// aapt resource value: 0x7f060134
+			public const int edit_txtPass = 2131099956;
+			
+			// aapt resource value: 0x7f060135
+			public const int edit_txtUser = 2131099957;
+			
+			// aapt resource value: 0x7f060136
+			public const int imageButton2 = 2131099958;
+			
+			// aapt resource value: 0x7f060137
+			public const int imageDealerGroup = 2131099959;
+			
+			// aapt resource value: 0x7f060138
+			public const int imageInternet = 2131099960;
+			
+			// aapt resource value: 0x7f060139
+			public const int imageIsConnected = 2131099961;
+			
+			// aapt resource value: 0x7f06013a
+			public const int imageRTCServer = 2131099962;
+			
+			// aapt resource value: 0x7f06013b
+			public const int imageView2 = 2131099963;
+			
+			// aapt resource value: 0x7f06013c
+			public const int imageViewPaint = 2131099964;
+			
+			// aapt resource value: 0x7f06013d
+			public const int imageViewPreview = 2131099965;
+			
+			// aapt resource value: 0x7f06013e
+			public const int imageWifi = 2131099966;
+			
+			// aapt resource value: 0x7f06013f
+			public const int imgBRAG = 2131099967;
+			
+			// aapt resource value: 0x7f060140
+			public const int imgBtn1 = 2131099968;
+			
+			// aapt resource value: 0x7f060141
+			public const int itemid = 2131099969;
+			
+			// aapt resource value: 0x7f060142
+			public const int layFollowUp = 2131099970;
+			
+			// aapt resource value: 0x7f060143
+			public const int layMinMax = 2131099971;
+			
+			// aapt resource value: 0x7f060144
+			public const int layStandardSpinners = 2131099972;
+			
+			// aapt resource value: 0x7f060145
+			public const int layoutDotCode = 2131099973;
+			
+			// aapt resource value: 0x7f060146
+			public const int layoutExpiryDate = 2131099974;
+			
+			// aapt resource value: 0x7f060147
+			public const int layoutHiddenMultiOptionSpinners = 2131099975;
+			
+			// aapt resource value: 0x7f060148
+			public const int layoutPressure = 2131099976;
+			
+			// aapt resource value: 0x7f060149
+			public const int layoutSaleType = 2131099977;
+			
+			// aapt resource value: 0x7f06014a
+			public const int layoutSoldHours = 2131099978;
+			
+			// aapt resource value: 0x7f06014b
+			public const int layoutTechNotes = 2131099979;
+			
+			// aapt resource value: 0x7f06014c
+			public const int layoutVisibleMultiOptionSpinners = 2131099980;
+			
+			// aapt resource value: 0x7f06014d
+			public const int lblMappSectionId = 2131099981;
+			
+			// aapt resource value: 0x7f06014e
+			public const int lblMappSubSectionId = 2131099982;
+			
+			// aapt resource value: 0x7f06014f
+			public const int linLayoutClockingDetails = 2131099983;
+			
+			// aapt resource value: 0x7f060150
+			public const int previousItemid = 2131099984;
+			
+			// aapt resource value: 0x7f060151
+			public const int progressBar = 2131099985;
+			
+			// aapt resource value: 0x7f060152
+			public const int progressBarHourGlass = 2131099986;
+			
+			// aapt resource value: 0x7f060153
+			public const int radAmber = 2131099987;
+			
+			// aapt resource value: 0x7f060154
+			public const int radBooking = 2131099988;
+			
+			// aapt resource value: 0x7f060155
+			public const int radDate = 2131099989;
+			
+			// aapt resource value: 0x7f060156
+			public const int radDay = 2131099990;
+			
+			// aapt resource value: 0x7f060157
+			public const int radGreen = 2131099991;
+			
+			// aapt resource value: 0x7f060158
+			public const int radMonth = 2131099992;
+			
+			// aapt resource value: 0x7f060159
+			public const int radRed = 2131099993;
+			
+			// aapt resource value: 0x7f06015a
+			public const int radRegNo = 2131099994;
+			
+			// aapt resource value: 0x7f06015b
+			public const int radWeek = 2131099995;
+			
+			// aapt resource value: 0x7f06015c
+			public const int scrollView = 2131099996;
+			
+			// aapt resource value: 0x7f06015d
+			public const int spinInner = 2131099997;
+			
+			// aapt resource value: 0x7f06015e
+			public const int spinLoadIndex = 2131099998;
+			
+			// aapt resource value: 0x7f06015f
+			public const int spinMappSection = 2131099999;
+			
+			// aapt resource value: 0x7f060160
+			public const int spinMappSubSection = 2131100000;
+			
+			// aapt resource value: 0x7f060161
+			public const int spinMax = 2131100001;
+			
+			// aapt resource value: 0x7f060162
+			public const int spinMiddle = 2131100002;
+			
+			// aapt resource value: 0x7f060163
+			public const int spinMin = 2131100003;
+			
+			// aapt resource value: 0x7f060164
+			public const int spinNSInner = 2131100004;
+			
+			// aapt resource value: 0x7f060165
+			public const int spinNSOuter = 2131100005;
+			
+			// aapt resource value: 0x7f060166
+			public const int spinOSInner = 2131100006;
+			
+			// aapt resource value: 0x7f060167
+			public const int spinOSOuter = 2131100007;
+			
+			// aapt resource value: 0x7f060168
+			public const int spinOutcome = 2131100008;
+			
+			// aapt resource value: 0x7f060169
+			public const int spinOuter = 2131100009;
+			
+			// aapt resource value: 0x7f06016a
+			public const int spinSpeedRating = 2131100010;
+			
+			// aapt resource value: 0x7f06016b
+			public const int spinTyreDiameter = 2131100011;
+			
+			// aapt resource value: 0x7f06016c
+			public const int spinTyreManufacturer = 2131100012;
+			
+			// aapt resource value: 0x7f06016d
+			public const int spinTyrePressure = 2131100013;
+			
+			// aapt resource value: 0x7f06016e
+			public const int spinTyreRatio = 2131100014;
+			
+			// aapt resource value: 0x7f06016f
+			public const int spinTyreType = 2131100015;
+			
+			// aapt resource value: 0x7f060170
+			public const int spinTyreWidth = 2131100016;
+			
+			// aapt resource value: 0x7f060171
+			public const int spinnerCheckTypes = 2131100017;
+			
+			// aapt resource value: 0x7f060172
+			public const int spinnerNonProdType = 2131100018;
+			
+			// aapt resource value: 0x7f060173
+			public const int spinnerTech = 2131100019;
+			
+			// aapt resource value: 0x7f060174
+			public const int sv = 2131100020;
+			
+			// aapt resource value: 0x7f060175
+			public const int svTyres = 2131100021;
+			
+			// aapt resource value: 0x7f060176
+			public const int tableLayoutEmployeeDailyClockingLog = 2131100022;
+			
+			// aapt resource value: 0x7f060177
+			public const int tag_DecAllowed = 2131100023;
+			
+			// aapt resource value: 0x7f060178
+			public const int tag_PrepInspComp = 2131100024;
+			
+			// aapt resource value: 0x7f060179
+			public const int tag_PrimaryKey = 2131100025;
+			
+			// aapt resource value: 0x7f06017a
+			public const int tag_SectionId = 2131100026;
+			
+			// aapt resource value: 0x7f06017b
+			public const int tag_SubSectionId = 2131100027;
+			
+			// aapt resource value: 0x7f06017c
+			public const int textMTUPart = 2131100028;
+			
+			// aapt resource value: 0x7f06017d
+			public const int textMediaCapturedPart = 2131100029;
+			
+			// aapt resource value: 0x7f06017e
+			public const int textMediaUploadedPart = 2131100030;
+			
+			// aapt resource value: 0x7f06017f
+			public const int textViewBookingNo = 2131100031;
+			
+			// aapt resource value: 0x7f060180
+			public const int textViewCurrentBooking = 2131100032;
+			
+			// aapt resource value: 0x7f060181
+			public const int textViewCustomer = 2131100033;
+			
+			// aapt resource value: 0x7f060182
+			public const int textViewCustomerName = 2131100034;
+			
+			// aapt resource value: 0x7f060183
+			public const int textViewInspectionStatus = 2131100035;
+			
+			// aapt resource value: 0x7f060184
+			public const int textViewJDNo = 2131100036;
+			
+			// aapt resource value: 0x7f060185
+			public const int textViewJobNote = 2131100037;
+			
+			// aapt resource value: 0x7f060186
+			public const int textViewRegistration = 2131100038;
+			
+			// aapt resource value: 0x7f060187
+			public const int textViewTheLine = 2131100039;
+			
+			// aapt resource value: 0x7f060188
+			public const int textViewTimeAllocated = 2131100040;
+			
+			// aapt resource value: 0x7f060189
+			public const int textViewTimeClockOn = 2131100041;
+			
+			// aapt resource value: 0x7f06018a
+			public const int textViewTotalHours = 2131100042;
+			
+			// aapt resource value: 0x7f06018b
+			public const int textViewVehicle = 2131100043;
+			
+			// aapt resource value: 0x7f06018c
+			public const int textViewVehicleDescription = 2131100044;
+			
+			// aapt resource value: 0x7f06018d
+			public const int tvDetails = 2131100045;
+			
+			// aapt resource value: 0x7f06018e
+			public const int tvError = 2131100046;
+			
+			// aapt resource value: 0x7f06018f
+			public const int tvMappingRequired = 2131100047;
+			
+			// aapt resource value: 0x7f060190
+			public const int tvSectionOriginal_id = 2131100048;
+			
+			// aapt resource value: 0x7f060191
+			public const int tvSection_id = 2131100049;
+			
+			// aapt resource value: 0x7f060192
+			public const int tvSubSectionOriginal_id = 2131100050;
+			
+			// aapt resource value: 0x7f060193
+			public const int tvSubSection_id = 2131100051;
+			
+			// aapt resource value: 0x7f060194
+			public const int tvTyrePressure = 2131100052;
+			
+			// aapt resource value: 0x7f060195
+			public const int txtCurrentRemain = 2131100053;
+			
+			// aapt resource value: 0x7f060196
+			public const int txtElapsed = 2131100054;
+			
+			// aapt resource value: 0x7f060197
+			public const int txtFollDate = 2131100055;
+			
+			// aapt resource value: 0x7f060198
+			public const int txtFollNum = 2131100056;
+			
+			// aapt resource value: 0x7f060199
+			public const int txtSubSectionName = 2131100057;
+			
+			// aapt resource value: 0x7f06019a
+			public const int txtVer = 2131100058;
+			
+			// aapt resource value: 0x7f06019b
+			public const int videoViewActVideoPreview = 2131100059;
+			
+			// aapt resource value: 0x7f06019c
+			public const int webView = 2131100060;
+			
 			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -968,6 +1502,81 @@ namespace syritia {
 			
 			// aapt resource value: 0x7f030022
 			public const int WebInspection = 2130903074;
+			
+			// aapt resource value: 0x7f030023
+			public const int ActInspectionHeader = 2130903075;
+			
+			// aapt resource value: 0x7f030024
+			public const int ActivityLayout = 2130903076;
+			
+			// aapt resource value: 0x7f030025
+			public const int ClockingMenu = 2130903077;
+			
+			// aapt resource value: 0x7f030026
+			public const int History = 2130903078;
+			
+			// aapt resource value: 0x7f030027
+			public const int Layout_InspectionLinkedItems = 2130903079;
+			
+			// aapt resource value: 0x7f030028
+			public const int Layout_InspectionLinkedItems_SectionMapping = 2130903080;
+			
+			// aapt resource value: 0x7f030029
+			public const int Layout_InspectionListItem = 2130903081;
+			
+			// aapt resource value: 0x7f03002a
+			public const int Layout_InspectionTypeSelection = 2130903082;
+			
+			// aapt resource value: 0x7f03002b
+			public const int Layout_Main = 2130903083;
+			
+			// aapt resource value: 0x7f03002c
+			public const int Video = 2130903084;
+			
+			// aapt resource value: 0x7f03002d
+			public const int actMainMenu = 2130903085;
+			
+			// aapt resource value: 0x7f03002e
+			public const int actSearchBookings = 2130903086;
+			
+			// aapt resource value: 0x7f03002f
+			public const int actUpdateFound = 2130903087;
+			
+			// aapt resource value: 0x7f030030
+			public const int actVideoHeader = 2130903088;
+			
+			// aapt resource value: 0x7f030031
+			public const int actVideoMainMenu = 2130903089;
+			
+			// aapt resource value: 0x7f030032
+			public const int actVideoPreview = 2130903090;
+			
+			// aapt resource value: 0x7f030033
+			public const int diagnostic = 2130903091;
+			
+			// aapt resource value: 0x7f030034
+			public const int inspection_LRIO = 2130903092;
+			
+			// aapt resource value: 0x7f030035
+			public const int inspection_all = 2130903093;
+			
+			// aapt resource value: 0x7f030036
+			public const int inspection_item = 2130903094;
+			
+			// aapt resource value: 0x7f030037
+			public const int inspection_tyre = 2130903095;
+			
+			// aapt resource value: 0x7f030038
+			public const int layout_mainInspection = 2130903096;
+			
+			// aapt resource value: 0x7f030039
+			public const int layout_workfound = 2130903097;
+			
+			// aapt resource value: 0x7f03003a
+			public const int layout_workfoundsubsection = 2130903098;
+			
+			// aapt resource value: 0x7f03003b
+			public const int layout_workfoundsubsectionrow = 2130903099;
 			
 			static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1593,6 +2202,246 @@ namespace syritia {
 			
 			// aapt resource value: 0x7f040060
 			public const int yes = 2130968672;
+			
+			// aapt resource value: 0x7f0400cd
+			public const int A_minimum_of_two_entries_are_required = 2130968781;
+			
+			// aapt resource value: 0x7f0400ce
+			public const int Awaitingparts = 2130968782;
+			
+			// aapt resource value: 0x7f0400cf
+			public const int ClockOff = 2130968783;
+			
+			// aapt resource value: 0x7f0400d0
+			public const int ClockOffSite = 2130968784;
+			
+			// aapt resource value: 0x7f0400d1
+			public const int ClockOn = 2130968785;
+			
+			// aapt resource value: 0x7f0400d2
+			public const int ClockOnSite = 2130968786;
+			
+			// aapt resource value: 0x7f0400d3
+			public const int Followupnotcompleted = 2130968787;
+			
+			// aapt resource value: 0x7f0400d4
+			public const int GetVehicleDamageImageFailureWithTemplateList = 2130968788;
+			
+			// aapt resource value: 0x7f0400d5
+			public const int Inputnotcompleted = 2130968789;
+			
+			// aapt resource value: 0x7f0400d6
+			public const int Inspectionclosed = 2130968790;
+			
+			// aapt resource value: 0x7f0400d7
+			public const int Inspectionnotclosed = 2130968791;
+			
+			// aapt resource value: 0x7f0400d8
+			public const int Inspectionnotprinted = 2130968792;
+			
+			// aapt resource value: 0x7f0400d9
+			public const int Labournotidentified = 2130968793;
+			
+			// aapt resource value: 0x7f0400da
+			public const int Max = 2130968794;
+			
+			// aapt resource value: 0x7f0400db
+			public const int Min = 2130968795;
+			
+			// aapt resource value: 0x7f0400dc
+			public const int OK_TO_CHECK = 2130968796;
+			
+			// aapt resource value: 0x7f0400dd
+			public const int Partsnotidentified = 2130968797;
+			
+			// aapt resource value: 0x7f0400de
+			public const int Please_Select = 2130968798;
+			
+			// aapt resource value: 0x7f0400df
+			public const int Please_Select_Option = 2130968799;
+			
+			// aapt resource value: 0x7f0400e0
+			public const int autosection_reason = 2130968800;
+			
+			// aapt resource value: 0x7f0400e1
+			public const int btnDOWN = 2130968801;
+			
+			// aapt resource value: 0x7f0400e2
+			public const int btnUP = 2130968802;
+			
+			// aapt resource value: 0x7f0400e3
+			public const int dlg_close = 2130968803;
+			
+			// aapt resource value: 0x7f0400e4
+			public const int dlg_no = 2130968804;
+			
+			// aapt resource value: 0x7f0400e5
+			public const int dlg_yes = 2130968805;
+			
+			// aapt resource value: 0x7f0400e6
+			public const int entryValidationDetails = 2130968806;
+			
+			// aapt resource value: 0x7f0400e7
+			public const int entryValidationFollDate = 2130968807;
+			
+			// aapt resource value: 0x7f0400e8
+			public const int entryValidationFollNum = 2130968808;
+			
+			// aapt resource value: 0x7f0400e9
+			public const int entryValidationFollType = 2130968809;
+			
+			// aapt resource value: 0x7f0400ea
+			public const int entryValidationOutcome = 2130968810;
+			
+			// aapt resource value: 0x7f0400eb
+			public const int entryValidationStatus = 2130968811;
+			
+			// aapt resource value: 0x7f0400ec
+			public const int entryValidationTyreCompressorExpiry = 2130968812;
+			
+			// aapt resource value: 0x7f0400ed
+			public const int entryValidationTyreDiameter = 2130968813;
+			
+			// aapt resource value: 0x7f0400ee
+			public const int entryValidationTyreDotCode = 2130968814;
+			
+			// aapt resource value: 0x7f0400ef
+			public const int entryValidationTyreLoadIndex = 2130968815;
+			
+			// aapt resource value: 0x7f0400f0
+			public const int entryValidationTyreManufacturer = 2130968816;
+			
+			// aapt resource value: 0x7f0400f1
+			public const int entryValidationTyreOutcome = 2130968817;
+			
+			// aapt resource value: 0x7f0400f2
+			public const int entryValidationTyrePressure = 2130968818;
+			
+			// aapt resource value: 0x7f0400f3
+			public const int entryValidationTyreRatio = 2130968819;
+			
+			// aapt resource value: 0x7f0400f4
+			public const int entryValidationTyreSpeedRating = 2130968820;
+			
+			// aapt resource value: 0x7f0400f5
+			public const int entryValidationTyreWidth = 2130968821;
+			
+			// aapt resource value: 0x7f0400f6
+			public const int error_mileage = 2130968822;
+			
+			// aapt resource value: 0x7f0400f7
+			public const int gbl_SelectFromList = 2130968823;
+			
+			// aapt resource value: 0x7f0400f8
+			public const int gbl_SelectInspectionType = 2130968824;
+			
+			// aapt resource value: 0x7f0400f9
+			public const int gbl_invSetups = 2130968825;
+			
+			// aapt resource value: 0x7f0400fa
+			public const int gbl_userDetails = 2130968826;
+			
+			// aapt resource value: 0x7f0400fb
+			public const int inspectionNotDeleted = 2130968827;
+			
+			// aapt resource value: 0x7f0400fc
+			public const int job_type = 2130968828;
+			
+			// aapt resource value: 0x7f0400fd
+			public const int msg_subsections_required = 2130968829;
+			
+			// aapt resource value: 0x7f0400fe
+			public const int msg_tyres_missing_pressures = 2130968830;
+			
+			// aapt resource value: 0x7f0400ff
+			public const int msg_tyres_required = 2130968831;
+			
+			// aapt resource value: 0x7f040100
+			public const int outcome_manual = 2130968832;
+			
+			// aapt resource value: 0x7f040101
+			public const int outcome_weldingwarfare = 2130968833;
+			
+			// aapt resource value: 0x7f040102
+			public const int searchbook_enterbooking = 2130968834;
+			
+			// aapt resource value: 0x7f040103
+			public const int searchbook_enterregno = 2130968835;
+			
+			// aapt resource value: 0x7f040104
+			public const int select_item = 2130968836;
+			
+			// aapt resource value: 0x7f040105
+			public const int str_cannotExit = 2130968837;
+			
+			// aapt resource value: 0x7f040106
+			public const int str_login = 2130968838;
+			
+			// aapt resource value: 0x7f040107
+			public const int str_logout = 2130968839;
+			
+			// aapt resource value: 0x7f040108
+			public const int string_maximum_target_hours_exceeded = 2130968840;
+			
+			// aapt resource value: 0x7f040109
+			public const int string_saletype_error = 2130968841;
+			
+			// aapt resource value: 0x7f04010a
+			public const int string_spintext = 2130968842;
+			
+			// aapt resource value: 0x7f04010b
+			public const int string_status_error = 2130968843;
+			
+			// aapt resource value: 0x7f04010c
+			public const int string_target_error = 2130968844;
+			
+			// aapt resource value: 0x7f04010d
+			public const int string_worktype_error = 2130968845;
+			
+			// aapt resource value: 0x7f04010e
+			public const int txtCheckVelriNiaSettings = 2130968846;
+			
+			// aapt resource value: 0x7f04010f
+			public const int txtMaxRecordingLimitReached = 2130968847;
+			
+			// aapt resource value: 0x7f040110
+			public const int txtNo = 2130968848;
+			
+			// aapt resource value: 0x7f040111
+			public const int txtRecord = 2130968849;
+			
+			// aapt resource value: 0x7f040112
+			public const int txtStop = 2130968850;
+			
+			// aapt resource value: 0x7f040113
+			public const int txtYes = 2130968851;
+			
+			// aapt resource value: 0x7f040114
+			public const int tyrePartWorn_Inner = 2130968852;
+			
+			// aapt resource value: 0x7f040115
+			public const int tyrePartWorn_Outer = 2130968853;
+			
+			// aapt resource value: 0x7f040116
+			public const int tyrePressure = 2130968854;
+			
+			// aapt resource value: 0x7f040117
+			public const int tyrePressureSeat = 2130968855;
+			
+			// aapt resource value: 0x7f040118
+			public const int tyreTypeCompressor = 2130968856;
+			
+			// aapt resource value: 0x7f040119
+			public const int tyreTypeLgvMotorHome = 2130968857;
+			
+			// aapt resource value: 0x7f04011a
+			public const int tyreTypeRoad = 2130968858;
+			
+			// aapt resource value: 0x7f04011b
+			public const int tyreTypeTractor = 2130968859;
+			
+			// aapt resource value: 0x7f04011c
+			public const int tyreTypeTruck = 2130968860;
 			
 			static String() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -114,6 +114,14 @@ namespace syritia
             base.OnCreate(bundle);
 
             SetContentView(Resource.Layout.Video);
+
+            dsCache = DB.GetCache();
+            ItemId = Intent.GetIntExtra("itemId", 0);
+            mCamera = GetCameraInstance();
+            mPreview = new VideoPreview(this, mCamera, mRecorder);
+            FindViewById<FrameLayout>(Resource.Id.video_preview).AddView(mPreview);
+            captureButton = FindViewById<Button>(Resource.Id.button_capture);
+            captureButton.Click += bd;
         }
 
         private void LoadDataOnThread(File _file, int fileType, int itemID)

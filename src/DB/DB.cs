@@ -1,4 +1,5 @@
 namespace syritia.DB {
+	using System.Data;
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
 	[System.SerializableAttribute()]

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="syritia.MediaServer.Service1" %>

@@ -1,0 +1,33 @@
+using Xunit;
+
+namespace syritia.Tests
+{
+	// Job J1: the splash checks the server's latest version and hands over to the Login screen.
+	public class StartupTests
+	{
+		[Fact]
+		public void SplashHandsOverToLogin()
+		{
+			using (var h = new Harness())
+			{
+				var screen = h.Start();
+				Assert.StartsWith("ActLogin", screen);
+				foreach (var id in new[] { "edit_txtUser", "edit_txtPass", "btnLogin", "txtVer" })
+					Assert.Contains(id, screen);
+				Assert.Contains("1.0.0", screen);
+			}
+		}
+
+		[Fact]
+		public void UnreachableServerAsksForSettingsAndNoEndsTheApp()
+		{
+			using (var h = new Harness())
+			{
+				h.WriteConfig("127.0.0.1:1");
+				Assert.Contains("dialog \"Cannot reach the server. Open the settings?\" [No] [Yes]", h.Start());
+				h.Run("press No");
+				Assert.StartsWith("home screen", h.Run("screen"));
+			}
+		}
+	}
+}
