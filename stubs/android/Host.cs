@@ -67,6 +67,8 @@ namespace Android.App
 
 		internal static void Stop()
 		{
+			// The app goes away with the device: its running services are destroyed first.
+			lock (Services) foreach (var s in Services.ToArray()) StopService(s.Key, s.Value);
 			queue?.CompleteAdding();
 			ui = null;
 		}
@@ -247,7 +249,7 @@ namespace Android.App
 		static void Implicit(Activity caller, Intent i, int req)
 		{
 			if (i.Action == Intent.ActionView && i.MimeType == "application/vnd.android.package-archive")
-				Message("package installer: install " + i.Data?.Path);
+				Message("package installer: install " + i.Data?.Path + " (" + new FileInfo(i.Data.Path).Length + " bytes)");
 			else if (i.Action == Android.Provider.MediaStore.ActionVideoCapture)
 				Push(new CameraApp(), i, caller, req);
 			else

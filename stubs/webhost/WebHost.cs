@@ -85,7 +85,7 @@ namespace WebHost
 			new Thread(() => { while (true) { HttpListenerContext c = listener.GetContext(); ThreadPool.QueueUserWorkItem(_ => Serve(c)); } }) { IsBackground = true }.Start();
 			Console.WriteLine("WebHost ready " + prefix.TrimEnd('/') + virtualDir.TrimEnd('/') + "/ " + appDir);
 			while (Console.In.Read() >= 0) { }
-			listener.Stop();
+			Environment.Exit(0);
 			return 0;
 		}
 
