@@ -58,6 +58,7 @@ namespace syritia
             dateStart = currentDay;
             dateEnd = currentDay;
             
+            dateType = 0;
             UpdateDisplay();
         }
 
@@ -72,6 +73,7 @@ namespace syritia
             // rather than the last day of this week.
             dateEnd = dateStart.AddDays(7);
 
+            dateType = 0;
             UpdateDisplay();
         }
 
@@ -84,6 +86,7 @@ namespace syritia
             dateStart = currentDay.AddDays(DateTimeFormatInfo.CurrentInfo.FirstDayOfWeek - currentDay.DayOfWeek);
             dateEnd = dateStart.AddDays(7);
 
+            dateType = 0;
             UpdateDisplay();
         }
 
@@ -147,8 +150,9 @@ namespace syritia
         void UpdateDisplay()
         {
             textViewError.Text = "";
-            // With dateType still 0 before any picker is used, the default case labels both
-            // buttons. After that only the button just edited is relabelled.
+            // dateType is 0 before any picker is used and after Today, This week or Last week
+            // (which change both dates), so the default case labels both buttons. After a pick
+            // only the button just edited is relabelled.
             switch (dateType) 
             {
                 case 1:	//dateType.StartDate

@@ -469,9 +469,9 @@ namespace syritia
                 else
                     txtElapsed.Text = string.Empty;
 
-                // A booking of 0 also satisfies >= 0, so remaining time is shown for any
-                // non-negative booking even without an "ALLOCATED" status.
-                if (status.Contains("ALLOCATED") || Booking >= 0)
+                // Remaining time is shown only on a job: a booking of 0 (none, off site) or a
+                // negative non-productive code has no allowed time.
+                if (status.Contains("ALLOCATED") || Booking > 0)
                 {
                     TimeSpan Remaining = DB.TimeRemaining(user);
                     txtRemain.Text = "  " + DB.ToTimeTotalString(Remaining);

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using Android.App;
 using Android.Content;
 using Android.OS;
@@ -12,10 +13,13 @@ namespace syritia
 	public class SplashActivity : Activity
 	{
         DBShared DB = new DBShared();
+        DataRow config;
 		protected override void OnCreate (Bundle bundle)
 		{
 			base.OnCreate(bundle);
 
+            config = Config.GetConfig().Tables["MASConfig"].Rows[0];
+            Config.ShortcutCreated = config["ShortcutCreated"].ToString() == "True";
             if (!Config.ShortcutCreated)
             {
                 // Remove the shortcut first as it prevents the one to be added if it exists
@@ -84,6 +88,7 @@ namespace syritia
                 this.SendBroadcast(intent);
 
                 Config.ShortcutCreated = true;
+                Config.SaveConfig(config["RTCServer"].ToString(), config["MASVideoWS"].ToString(), config["AutoCollapseSections"].ToString(), config["UseDeviceCameraApp"].ToString(), "True");
             }
             catch { }
         }

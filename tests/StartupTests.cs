@@ -15,6 +15,10 @@ namespace syritia.Tests
 				foreach (var id in new[] { "edit_txtUser", "edit_txtPass", "btnLogin", "txtVer" })
 					Assert.Contains(id, screen);
 				Assert.Contains("1.0.0", screen);
+				Assert.Contains("shortcut \"Aftersales\" added", screen);
+				h.Device.Quit();
+				Config.ShortcutCreated = false;   // a new process starts with fresh statics
+				Assert.DoesNotContain("shortcut", h.Start());
 			}
 		}
 

@@ -235,8 +235,16 @@ namespace Android.Device
 		{
 			var shown = Shown(root).ToList();
 			var repeated = shown.GroupBy(v => v.Id).Where(g => g.Key != -1 && g.Count() > 1).ToDictionary(g => g.Key, g => g.ToList());
+			// A table row of plain text cells (a grid) is one line: its cells joined by " | ".
+			var cells = new HashSet<View>(shown.OfType<TableRow>().Where(r => r.ChildCount > 0 && r.Children.All(c => c is TextView && !c.Clickable)).SelectMany(r => r.Children));
 			foreach (var v in shown)
 			{
+				if (cells.Contains(v)) continue;
+				if (v is TableRow row && cells.Contains(row.GetChildAt(0)))
+				{
+					sb.AppendLine("  - TableRow " + Q(string.Join(" | ", shown.Where(c => c.Parent == row).Select(c => ((TextView)c).Text))));
+					continue;
+				}
 				if (v is ViewGroup && !(v is AdapterView) && !(v is DatePicker)) continue;
 				var name = (Host.Name("Id", v.Id) ?? "-") + (repeated.TryGetValue(v.Id, out var same) ? "#" + (same.IndexOf(v) + 1) : "");
 				var s = new StringBuilder("  " + name + " " + v.GetType().Name);
