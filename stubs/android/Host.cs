@@ -192,15 +192,16 @@ namespace Android.App
 			if (req >= 0 && caller != null) { a.Caller = caller; a.RequestCode = req; }
 			var prev = Top;
 			prev?.DoPause();
+			// The one below stops before the new one starts, so what it saves on stop (files) is complete
+			// before the new one reads it; a NoHistory one is finished, with no result, once the new one is up.
+			prev?.DoStop();
 			Stack.Add(a);
 			a.DoCreate(null);
 			if (!a.Finishing) a.DoResume();
-			// The one below stops once the new one is up; a NoHistory one is then finished, with no result.
 			if (prev != null)
 				Post(() =>
 				{
 					if (prev == Top || !Stack.Contains(prev)) return;
-					prev.DoStop();
 					if (prev.Declared?.NoHistory != true || prev.Finishing) return;
 					prev.SetResult(Result.Canceled);
 					prev.Finish();
