@@ -14,9 +14,11 @@ namespace syritia
     public class VideoService : Service
     {
         DBShared DB = new DBShared();
+        bool stopFlag;
         #region Public Methods/Constants
         public override StartCommandResult OnStartCommand(Intent intent, StartCommandFlags flags, int startId)
         {
+            if (startId > 1) return StartCommandResult.Sticky;   // already running: keep its queues and loop
             // Register the broadcast receiver to receive the grid start events.
             RegisterBroadcastReceiver();
             // Start processing for the grid.
@@ -26,22 +28,22 @@ namespace syritia
 
             new System.Threading.Thread(new System.Threading.ThreadStart(() =>
             {
-                bool stopFlag = false;           // currently not used
                 while (!stopFlag)
                 {
                     // ** Sleep for 1 minute, so that we don't saturate the network
                     System.Threading.Thread.Sleep(60000);
-                    DoWork();
+                    if (!stopFlag) DoWork();
                 }
             })).Start();
 
             return StartCommandResult.Sticky;
         }
 
-        public override bool StopService(Intent name)
+        public override void OnDestroy()
         {
+            stopFlag = true;
             UnRegisterBroadcastReceiver();
-            return base.StopService(name);
+            base.OnDestroy();
         }
         #endregion
 
@@ -91,7 +93,6 @@ namespace syritia
                 if (ex.Message != "")
                     Log.Error("VideoService.DoWork() exception", string.Format("ex.message: {1}{0}ex.StactTrace: {2}", System.Environment.NewLine, ex.Message, ex.StackTrace));
             }
-            StopSelf();
             return;
         }
 

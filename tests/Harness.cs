@@ -87,7 +87,7 @@ namespace syritia.Tests
 			try { if (!p.HasExited) { p.Kill(); p.WaitForExit(5000); } } catch { }
 		}
 
-		static int FreePort()
+		public static int FreePort()
 		{
 			var l = new TcpListener(IPAddress.Loopback, 0);
 			l.Start();
