@@ -222,8 +222,8 @@ public class ActInspectionItem : Activity
             // InnerId and OuterId are loaded into the opposite spinners to match.
             if(cache.TyreDepthSwapInnerOuter())
             {
-                FindViewById<TextView>(Resource.Id.TyreDepthInnerLabel).SetText(Resource.String.tyrePartWorn_Outer);
-                FindViewById<TextView>(Resource.Id.TyreDepthOuterLabel).SetText(Resource.String.tyrePartWorn_Inner);
+                viewTyre.FindViewById<TextView>(Resource.Id.TyreDepthInnerLabel).SetText(Resource.String.tyrePartWorn_Outer);
+                viewTyre.FindViewById<TextView>(Resource.Id.TyreDepthOuterLabel).SetText(Resource.String.tyrePartWorn_Inner);
             }
 
             CheckBox chkState = viewTyre.FindViewById<CheckBox>(Resource.Id.chkNailKit);
@@ -794,8 +794,8 @@ public class ActInspectionItem : Activity
             }            
         }
 
-		// For linked items, the tyre row is imported again under the item's id before saving.
-		if (isFromLinkedItem)
+		// For linked tyre items, the tyre row is imported again under the item's id before saving.
+		if (isFromLinkedItem && drSubSection["Special"].ToString() == "MULTI_OUTCOME")
 		{
 			cacheTyreForLinkedItem(Convert.ToInt32(drInspectionItem["ItemId"]));
 		}

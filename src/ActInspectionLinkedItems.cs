@@ -107,9 +107,9 @@ namespace syritia
 				// RAG values outside 1 to 3 leave the status image as set in the layout.
 				switch (Convert.ToInt32(dr["RAG"]))
 				{
-					case 1: view.FindViewById<ImageView>(Resource.Id.imgBRAG).SetImageResource(Resource.Drawable.ReadGreen); break;
+					case 1: view.FindViewById<ImageView>(Resource.Id.imgBRAG).SetImageResource(Resource.Drawable.ReadRed); break;
 					case 2: view.FindViewById<ImageView>(Resource.Id.imgBRAG).SetImageResource(Resource.Drawable.ReadAmber); break;
-					case 3: view.FindViewById<ImageView>(Resource.Id.imgBRAG).SetImageResource(Resource.Drawable.ReadRed); break;
+					case 3: view.FindViewById<ImageView>(Resource.Id.imgBRAG).SetImageResource(Resource.Drawable.ReadGreen); break;
 				}
 				String Details = dr["Details"].ToString();
 
@@ -209,7 +209,7 @@ namespace syritia
 				intent.PutExtra("itemId", Convert.ToInt32(itemId.ToString()));
 				intent.PutExtra("sectionId", Convert.ToInt32(sectionId.ToString()));
 				intent.PutExtra("subSectionId", Convert.ToInt32(subSectionId.ToString()));
-				intent.PutExtra("linkedItem", true);
+				intent.PutExtra("isFromLinkedItem", true);
 
 				StartActivity(intent);			
 			}
@@ -326,7 +326,7 @@ namespace syritia
 			intent.PutExtra("itemId", Convert.ToInt32(newItem["ItemId"].ToString()));
 			intent.PutExtra("sectionId", sectionId);
 			intent.PutExtra("subSectionId", subSectionId);
-			intent.PutExtra("linkedItem", true);
+			intent.PutExtra("isFromLinkedItem", true);
 
 			StartActivity(intent);
 		}

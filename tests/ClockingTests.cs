@@ -10,37 +10,20 @@ namespace syritia.Tests
 	// a labour line, and the clocking history; with the rules they rest on.
 	public class ClockingTests
 	{
-		static void Do(Harness h, string command)
-		{
-			var r = h.Run(command);
-			Assert.True(r == "", command + " -> " + r);
-		}
-
-		static void Do(Harness h, params string[] commands) { foreach (var c in commands) Do(h, c); }
-
 		// The text a view with this id shows on the current screen.
-		static string Text(Harness h, string id)
-		{
-			var m = Regex.Match(h.Run("screen"), "^  " + id + " \\w+ \"(.*)\"", RegexOptions.Multiline);
-			Assert.True(m.Success, id + " not on screen");
-			return m.Groups[1].Value.Trim();
-		}
-
 		// Logs in as 101 at dealer D01 (main menu), or also opens the clocking dashboard.
 		static void Login(Harness h)
 		{
 			Assert.Contains("ActLogin", h.Start());
-			Do(h, "type edit_txtUser 101", "type edit_txtPass tech101", "tap btnLogin", "wait \"North Motors\"", "tap North Motors", "wait btnClocking");
+			h.Login();
 		}
 
-		static void Dashboard(Harness h) { Login(h); Do(h, "tap btnClocking"); }
-
-		static RTCPDAWS.Service1 Server(Harness h) { return new RTCPDAWS.Service1 { Url = "http://127.0.0.1:" + h.RtcPort + "/RTCPDAWS/Service1.asmx" }; }
+		static void Dashboard(Harness h) { Login(h); h.Do("tap btnClocking"); }
 
 		// From the dashboard (on site): the booking's labour line, with a sale type, up to the clock-on button.
 		static void PickLine(Harness h, string booking, string line)
 		{
-			Do(h, "tap btnClockOn", "type editBooking " + booking, "tap btnSearch", "wait \"" + booking + "  -\"", "tap " + booking, "tap " + line, "pick spinnerSaleType Retail");
+			h.Do("tap btnClockOn", "type editBooking " + booking, "tap btnSearch", "wait \"" + booking + "  -\"", "tap " + booking, "tap " + line, "pick spinnerSaleType Retail");
 		}
 
 		[Fact]
@@ -49,18 +32,18 @@ namespace syritia.Tests
 			using (var h = new Harness())
 			{
 				Login(h);
-				Do(h, "tap btnVHC", "tap btnSearch");
-				Assert.Equal("Please enter a booking number.", Text(h, "textViewError"));
-				Do(h, "type editBooking 5003", "tap btnSearch", "wait PR05ALN");
-				Do(h, "check radRegNo", "tap btnSearch");
-				Assert.Equal("Please enter a registration number.", Text(h, "textViewError"));
-				Do(h, "type editRegNo xy34 zzz", "tap btnSearch", "wait \"5002  -  XY34ZZZ  -  Vauxhall Astra 1.4\"");
-				Do(h, "check radDate", "date dtpDate 2025-06-02", "tap btnSearch", "wait AB12CDE");
+				h.Do("tap btnVHC", "tap btnSearch");
+				Assert.Equal("Please enter a booking number.", h.Text("textViewError").Trim());
+				h.Do("type editBooking 5003", "tap btnSearch", "wait PR05ALN");
+				h.Do("check radRegNo", "tap btnSearch");
+				Assert.Equal("Please enter a registration number.", h.Text("textViewError").Trim());
+				h.Do("type editRegNo xy34 zzz", "tap btnSearch", "wait \"5002  -  XY34ZZZ  -  Vauxhall Astra 1.4\"");
+				h.Do("check radDate", "date dtpDate 2025-06-02", "tap btnSearch", "wait AB12CDE");
 				var s = h.Run("screen");
 				Assert.Contains("5002  -  XY34ZZZ", s);
 				Assert.DoesNotContain("PR05ALN", s);
 				Assert.DoesNotContain("editRegNo", s);
-				Do(h, "tap 5002", "wait ActInspectionTypeSelect");
+				h.Do("tap 5002", "wait ActInspectionTypeSelect");
 			}
 		}
 
@@ -70,21 +53,21 @@ namespace syritia.Tests
 			using (var h = new Harness())
 			{
 				Dashboard(h);
-				Assert.Equal("OFF SITE", Text(h, "textViewStatus"));
+				Assert.Equal("OFF SITE", h.Text("textViewStatus").Trim());
 				Assert.Contains("btnClockOn Button \"Clock On\" disabled", h.Run("screen"));
-				Do(h, "tap btnStartWork");
-				Assert.Equal("Waiting For Work", Text(h, "textViewStatus"));
+				h.Do("tap btnStartWork");
+				Assert.Equal("Waiting For Work", h.Text("textViewStatus").Trim());
 				Assert.Equal("Waiting For Work", Regex.Match(h.Run("screen"), "spinnerNonProdType Spinner \"(.*?)\"").Groups[1].Value);
-				Assert.Equal("Clock Off Site", Text(h, "btnStartWork"));
-				Do(h, "pick spinnerNonProdType Cleaning", "tap btnUpdateNonProd");
-				Assert.Equal("Cleaning", Text(h, "textViewStatus"));
-				Assert.Equal("-3", Text(h, "textViewCurrentBooking"));
-				Assert.Equal("", Text(h, "txtCurrentRemain"));
-				Do(h, "tap btnStartWork");
-				Assert.Equal("OFF SITE", Text(h, "textViewStatus"));
-				Assert.Equal("", Text(h, "txtElapsed"));
-				Assert.Equal("", Text(h, "txtCurrentRemain"));
-				Assert.Equal("Clock On Site", Text(h, "btnStartWork"));
+				Assert.Equal("Clock Off Site", h.Text("btnStartWork").Trim());
+				h.Do("pick spinnerNonProdType Cleaning", "tap btnUpdateNonProd");
+				Assert.Equal("Cleaning", h.Text("textViewStatus").Trim());
+				Assert.Equal("-3", h.Text("textViewCurrentBooking").Trim());
+				Assert.Equal("", h.Text("txtCurrentRemain").Trim());
+				h.Do("tap btnStartWork");
+				Assert.Equal("OFF SITE", h.Text("textViewStatus").Trim());
+				Assert.Equal("", h.Text("txtElapsed").Trim());
+				Assert.Equal("", h.Text("txtCurrentRemain").Trim());
+				Assert.Equal("Clock On Site", h.Text("btnStartWork").Trim());
 			}
 		}
 
@@ -94,21 +77,21 @@ namespace syritia.Tests
 			using (var h = new Harness())
 			{
 				Dashboard(h);
-				Do(h, "tap btnStartWork");
+				h.Do("tap btnStartWork");
 				PickLine(h, "5001", "SERV");
-				Assert.Equal("2.30", Text(h, "textViewTotalHours"));
-				Assert.Equal("1.50", Text(h, "editTargetTime"));
+				Assert.Equal("2.30", h.Text("textViewTotalHours").Trim());
+				Assert.Equal("1.50", h.Text("editTargetTime").Trim());
 				Assert.Contains("spinnerWorkType Spinner \"Workshop\"", h.Run("screen"));
-				Do(h, "tap buttonClockOn", "wait ActClockingMainMenu");
-				Assert.Equal("AB12CDE", Text(h, "textViewRegistration"));
-				Assert.Equal("5001", Text(h, "textViewCurrentBooking"));
-				Assert.Equal("1", Text(h, "textViewTheLine"));
-				Assert.Equal("Annual service Oil and filter", Text(h, "textViewJobNote"));
-				Assert.Equal("ALLOCATED", Text(h, "textViewStatus"));
-				Assert.Equal("1.50", Text(h, "textViewTimeAllocated"));
-				Assert.Matches("^00:00:0\\d$", Text(h, "txtElapsed"));
-				Assert.Matches("^01:29:\\d\\d$", Text(h, "txtCurrentRemain"));
-				Assert.Equal("Clock Off", Text(h, "btnClockOn"));
+				h.Do("tap buttonClockOn", "wait ActClockingMainMenu");
+				Assert.Equal("AB12CDE", h.Text("textViewRegistration").Trim());
+				Assert.Equal("5001", h.Text("textViewCurrentBooking").Trim());
+				Assert.Equal("1", h.Text("textViewTheLine").Trim());
+				Assert.Equal("Annual service Oil and filter", h.Text("textViewJobNote").Trim());
+				Assert.Equal("ALLOCATED", h.Text("textViewStatus").Trim());
+				Assert.Equal("1.50", h.Text("textViewTimeAllocated").Trim());
+				Assert.Matches("^00:00:0\\d$", h.Text("txtElapsed").Trim());
+				Assert.Matches("^01:29:\\d\\d$", h.Text("txtCurrentRemain").Trim());
+				Assert.Equal("Clock Off", h.Text("btnClockOn").Trim());
 			}
 		}
 
@@ -118,18 +101,18 @@ namespace syritia.Tests
 			using (var h = new Harness())
 			{
 				Dashboard(h);
-				Do(h, "tap btnStartWork");
+				h.Do("tap btnStartWork");
 				PickLine(h, "5001", "SERV");
-				Do(h, "tap buttonClockOn", "wait ActClockingMainMenu", "tap btnSwitchLine");
-				Assert.Equal("1.50", Text(h, "editSoldHours"));
+				h.Do("tap buttonClockOn", "wait ActClockingMainMenu", "tap btnSwitchLine");
+				Assert.Equal("1.50", h.Text("editSoldHours").Trim());
 				Assert.Contains("spinnerStatus Spinner \"No Change\"", h.Run("screen"));
-				Do(h, "type editTechNotes pads next", "tap buttonClockOff", "wait ActClockingOnJob", "tap BRK", "pick spinnerSaleType Warranty", "tap buttonClockOn", "wait ActClockingMainMenu");
-				Assert.Equal("2", Text(h, "textViewTheLine"));
-				Do(h, "tap btnClockOn", "pick spinnerStatus Job Complete", "type editSoldHours 0.5", "tap buttonClockOff", "wait ActClockingMainMenu");
-				Assert.Equal("WORKING", Text(h, "textViewStatus"));
-				Assert.Equal("0", Text(h, "textViewCurrentBooking"));
-				Assert.Equal("Clock On", Text(h, "btnClockOn"));
-				var off = Server(h).GetEmployeeDailyClockingLog("D01", 7, DateTime.Today, DateTime.Today.AddDays(1)).Tables[0].Select("Event='OFF JOB'").Select(r => r["Details"].ToString()).ToArray();
+				h.Do("type editTechNotes pads next", "tap buttonClockOff", "wait ActClockingOnJob", "tap BRK", "pick spinnerSaleType Warranty", "tap buttonClockOn", "wait ActClockingMainMenu");
+				Assert.Equal("2", h.Text("textViewTheLine").Trim());
+				h.Do("tap btnClockOn", "pick spinnerStatus Job Complete", "type editSoldHours 0.5", "tap buttonClockOff", "wait ActClockingMainMenu");
+				Assert.Equal("WORKING", h.Text("textViewStatus").Trim());
+				Assert.Equal("0", h.Text("textViewCurrentBooking").Trim());
+				Assert.Equal("Clock On", h.Text("btnClockOn").Trim());
+				var off = h.Rtc().GetEmployeeDailyClockingLog("D01", 7, DateTime.Today, DateTime.Today.AddDays(1)).Tables[0].Select("Event='OFF JOB'").Select(r => r["Details"].ToString()).ToArray();
 				Assert.Equal(new[] { "Status None, sold 1.50 Retail, pads next", "Status CMP, sold 0.5 Warranty" }, off);
 			}
 		}
@@ -140,19 +123,19 @@ namespace syritia.Tests
 			using (var h = new Harness())
 			{
 				Dashboard(h);
-				Do(h, "tap btnStartWork", "pick spinnerNonProdType Training", "tap btnUpdateNonProd", "tap btnStartWork", "tap btnHistory");
+				h.Do("tap btnStartWork", "pick spinnerNonProdType Training", "tap btnUpdateNonProd", "tap btnStartWork", "tap btnHistory");
 				var today = DateTime.Today.ToString("d");
-				Assert.Equal(today, Text(h, "btnStartDate"));
+				Assert.Equal(today, h.Text("btnStartDate").Trim());
 				var rows = Regex.Matches(h.Run("screen"), "TableRow \"(.*)\"").Cast<Match>().Select(m => m.Groups[1].Value.Split(new[] { " | " }, StringSplitOptions.None)).ToList();
 				Assert.Equal("Time Event Booking Line WorkType Hours Details", string.Join(" ", rows[0]));
 				Assert.Equal(new[] { "ON SITE", "IDLE", "END IDLE", "IDLE", "END IDLE", "OFF SITE" }, rows.Skip(1).Select(r => r[1]));
 				Assert.Equal("Training", rows[4][6]);
-				Do(h, "tap btnStartDate", "date btnStartDate 2020-01-01", "tap btnEndDate", "date btnEndDate 2020-01-31");
-				Assert.Equal(new DateTime(2020, 1, 31).ToString("d"), Text(h, "btnEndDate"));
+				h.Do("tap btnStartDate", "date btnStartDate 2020-01-01", "tap btnEndDate", "date btnEndDate 2020-01-31");
+				Assert.Equal(new DateTime(2020, 1, 31).ToString("d"), h.Text("btnEndDate").Trim());
 				Assert.Equal(1, Regex.Matches(h.Run("screen"), "TableRow").Count);
-				Do(h, "tap btnToday");
-				Assert.Equal(today, Text(h, "btnStartDate"));
-				Assert.Equal(today, Text(h, "btnEndDate"));
+				h.Do("tap btnToday");
+				Assert.Equal(today, h.Text("btnStartDate").Trim());
+				Assert.Equal(today, h.Text("btnEndDate").Trim());
 				Assert.Equal(7, Regex.Matches(h.Run("screen"), "TableRow").Count);
 			}
 		}
@@ -163,26 +146,26 @@ namespace syritia.Tests
 			using (var h = new Harness())
 			{
 				Dashboard(h);
-				Do(h, "tap btnStartWork");
+				h.Do("tap btnStartWork");
 				PickLine(h, "5001", "BRK");
-				Do(h, "type editTargetTime", "tap buttonClockOn");
-				Assert.Equal("Please enter a target time.", Text(h, "textViewError"));
-				Do(h, "type editTargetTime 10.01", "pick spinnerSaleType Please select", "tap buttonClockOn");
-				Assert.Equal("Please select a sale type.", Text(h, "textViewError"));
-				Do(h, "pick spinnerSaleType Retail", "pick spinnerWorkType Please select", "tap buttonClockOn");
-				Assert.Equal("Please select a work type.", Text(h, "textViewError"));
-				Do(h, "pick spinnerWorkType Workshop", "tap buttonClockOn");
-				Assert.Equal("The hours are more than the maximum target hours.", Text(h, "textViewError"));
-				Do(h, "type editTargetTime 10", "tap buttonClockOn", "wait ActClockingMainMenu");
-				Assert.Equal("10", Text(h, "textViewTimeAllocated"));
-				Do(h, "tap btnClockOn", "pick spinnerStatus Please select", "tap buttonClockOff");
-				Assert.Equal("Please select a status.", Text(h, "textViewError"));
-				Do(h, "pick spinnerStatus Job Complete", "pick spinnerSaleType Please select", "tap buttonClockOff");
-				Assert.Equal("Please select a sale type.", Text(h, "textViewError"));
-				Do(h, "pick spinnerSaleType Retail", "type editSoldHours 10.5", "tap buttonClockOff");
-				Assert.Equal("The hours are more than the maximum target hours.", Text(h, "textViewError"));
-				Do(h, "type editSoldHours 10", "tap buttonClockOff", "wait ActClockingMainMenu");
-				Assert.Equal("WORKING", Text(h, "textViewStatus"));
+				h.Do("type editTargetTime", "tap buttonClockOn");
+				Assert.Equal("Please enter a target time.", h.Text("textViewError").Trim());
+				h.Do("type editTargetTime 10.01", "pick spinnerSaleType Please select", "tap buttonClockOn");
+				Assert.Equal("Please select a sale type.", h.Text("textViewError").Trim());
+				h.Do("pick spinnerSaleType Retail", "pick spinnerWorkType Please select", "tap buttonClockOn");
+				Assert.Equal("Please select a work type.", h.Text("textViewError").Trim());
+				h.Do("pick spinnerWorkType Workshop", "tap buttonClockOn");
+				Assert.Equal("The hours are more than the maximum target hours.", h.Text("textViewError").Trim());
+				h.Do("type editTargetTime 10", "tap buttonClockOn", "wait ActClockingMainMenu");
+				Assert.Equal("10", h.Text("textViewTimeAllocated").Trim());
+				h.Do("tap btnClockOn", "pick spinnerStatus Please select", "tap buttonClockOff");
+				Assert.Equal("Please select a status.", h.Text("textViewError").Trim());
+				h.Do("pick spinnerStatus Job Complete", "pick spinnerSaleType Please select", "tap buttonClockOff");
+				Assert.Equal("Please select a sale type.", h.Text("textViewError").Trim());
+				h.Do("pick spinnerSaleType Retail", "type editSoldHours 10.5", "tap buttonClockOff");
+				Assert.Equal("The hours are more than the maximum target hours.", h.Text("textViewError").Trim());
+				h.Do("type editSoldHours 10", "tap buttonClockOff", "wait ActClockingMainMenu");
+				Assert.Equal("WORKING", h.Text("textViewStatus").Trim());
 			}
 		}
 
@@ -203,9 +186,9 @@ namespace syritia.Tests
 			r["PartsRequired"] = notDone.Contains("PartsRequired");
 			var ds = new DataSet("NewDataSet");
 			ds.Tables.Add(t);
-			Server(h).SaveInspectionHeader(dealer, ds);
-			Do(h, "tap btnRefresh");
-			return Text(h, "textViewInspectionStatus");
+			h.Rtc().SaveInspectionHeader(dealer, ds);
+			h.Do("tap btnRefresh");
+			return h.Text("textViewInspectionStatus").Trim();
 		}
 
 		[Fact]
@@ -214,10 +197,10 @@ namespace syritia.Tests
 			using (var h = new Harness())
 			{
 				Dashboard(h);
-				Do(h, "tap btnStartWork");
+				h.Do("tap btnStartWork");
 				PickLine(h, "5001", "SERV");
-				Do(h, "tap buttonClockOn", "wait ActClockingMainMenu");
-				Assert.Equal("", Text(h, "textViewInspectionStatus"));
+				h.Do("tap buttonClockOn", "wait ActClockingMainMenu");
+				Assert.Equal("", h.Text("textViewInspectionStatus").Trim());
 				Assert.Equal("Inspection closed", Status(h, "D01", 5001, "InputCompleted", "LabourIdentified", "PartsIdentified"));
 				Assert.Equal("Input not completed", Status(h, "D01", 5001, "InputCompleted", "LabourIdentified", "InspectionClosed"));
 				Assert.Equal("Labour not identified", Status(h, "D01", 5001, "LabourIdentified", "PartsIdentified", "PartsAssistance", "InspectionClosed"));
@@ -228,9 +211,9 @@ namespace syritia.Tests
 				Assert.Equal("Inspection not printed", Status(h, "D01", 5001, "InspectionPrinted", "InspectionClosed"));
 				Assert.Equal("Inspection not closed", Status(h, "D01", 5001, "InspectionClosed"));
 				// Dealer D02 identifies parts before labour ("P"): unidentified parts come before labour.
-				Do(h, "back", "tap btnExit", "tap South Motors", "wait btnClocking", "tap btnClocking", "tap btnStartWork");
+				h.Do("back", "tap btnExit", "tap South Motors", "wait btnClocking", "tap btnClocking", "tap btnStartWork");
 				PickLine(h, "6001", "SERV");
-				Do(h, "tap buttonClockOn", "wait ActClockingMainMenu");
+				h.Do("tap buttonClockOn", "wait ActClockingMainMenu");
 				Assert.Equal("Parts not identified", Status(h, "D02", 6001, "LabourIdentified", "PartsIdentified", "InspectionClosed"));
 				Assert.Equal("Parts Help", Status(h, "D02", 6001, "LabourIdentified", "PartsIdentified", "PartsAssistance", "InspectionClosed"));
 				Assert.Equal("Labour not identified", Status(h, "D02", 6001, "LabourIdentified", "InspectionClosed"));

@@ -10,28 +10,21 @@ namespace syritia.Tests
 	// dealer's template; touches stamp the damage type's letter; Save sends the JPEG, Clear restores the template.
 	public class DamageTests
 	{
-		static void Do(Harness h, string command)
-		{
-			var r = h.Run(command);
-			Assert.True(r == "", command + " -> " + r);
-		}
-
 		// Logs in as 101 (dealer D01), opens booking 5001's inspection (starting one if needed) and its damage screen.
 		static void OpenDamage(Harness h)
 		{
 			Assert.Contains("ActLogin", h.Start());
-			Do(h, "type edit_txtUser 101"); Do(h, "type edit_txtPass tech101"); Do(h, "tap btnLogin");
-			Do(h, "wait \"North Motors\""); Do(h, "tap North Motors");
-			Do(h, "wait btnVHC"); Do(h, "tap btnVHC");
-			Do(h, "type editBooking 5001"); Do(h, "tap btnSearch");
-			Do(h, "wait AB12CDE"); Do(h, "tap 5001  -  AB12CDE  -  Ford Focus 1.6");
-			Do(h, "wait ActInspection");
+			h.Login();
+			h.Do("tap btnVHC");
+			h.Do("type editBooking 5001"); h.Do("tap btnSearch");
+			h.Do("wait AB12CDE"); h.Do("tap 5001  -  AB12CDE  -  Ford Focus 1.6");
+			h.Do("wait ActInspection");
 			if (h.Run("screen").StartsWith("ActInspectionTypeSelect"))
 			{
-				Do(h, "pick spinnerCheckTypes Vehicle Health Check"); Do(h, "tap btnStartInspection");
+				h.Do("pick spinnerCheckTypes Vehicle Health Check"); h.Do("tap btnStartInspection");
 			}
-			Do(h, "wait ActInspectionHeader");
-			Do(h, "pick spinnerJobType Service"); Do(h, "type editTxtMileage 12000");
+			h.Do("wait ActInspectionHeader");
+			h.Do("pick spinnerJobType Service"); h.Do("type editTxtMileage 12000");
 			Reopen(h);
 		}
 
@@ -39,21 +32,16 @@ namespace syritia.Tests
 		static void Reopen(Harness h)
 		{
 			for (int i = 0; i < 60 && h.Run("tap btnDamage") != ""; i++) Thread.Sleep(250);
-			Do(h, "wait imageViewPaint");
-		}
-
-		static RTCPDAWS.Service1 Server(Harness h)
-		{
-			return new RTCPDAWS.Service1 { Url = "http://127.0.0.1:" + h.RtcPort + "/RTCPDAWS/Service1.asmx" };
+			h.Do("wait imageViewPaint");
 		}
 
 		static byte[] Saved(Harness h)
 		{
-			int id = (int)Server(h).GetInspectionDetails("D01", 5001, "AB12CDE", "H").Tables["ISHeader"].Rows[0]["Id"];
-			return Server(h).GetVehicleDamageImageAndroid("HP214", "D01", "IS" + id.ToString("000000000") + ".Jpg");
+			int id = (int)h.Rtc().GetInspectionDetails("D01", 5001, "AB12CDE", "H").Tables["ISHeader"].Rows[0]["Id"];
+			return h.Rtc().GetVehicleDamageImageAndroid("HP214", "D01", "IS" + id.ToString("000000000") + ".Jpg");
 		}
 
-		static byte[] Template(Harness h) { return Server(h).GetVehicleDamageTemplateImage("HP214", "D01", false); }
+		static byte[] Template(Harness h) { return h.Rtc().GetVehicleDamageTemplateImage("HP214", "D01", false); }
 
 		// The image the damage screen took into the cached inspection header (DBShared.app is the app's MyApplication).
 		static byte[] ShownCarImage()
@@ -87,11 +75,11 @@ namespace syritia.Tests
 			using (var h = new Harness())
 			{
 				OpenDamage(h);
-				Do(h, "pick spinnerDamageType Scratch");
-				Do(h, "touch imageViewPaint 100 200"); Do(h, "touch imageViewPaint 300 400");
-				Do(h, "pick spinnerDamageType Dent");
-				Do(h, "touch imageViewPaint 500 900");
-				Do(h, "tap buttonSave");
+				h.Do("pick spinnerDamageType Scratch");
+				h.Do("touch imageViewPaint 100 200"); h.Do("touch imageViewPaint 300 400");
+				h.Do("pick spinnerDamageType Dent");
+				h.Do("touch imageViewPaint 500 900");
+				h.Do("tap buttonSave");
 				Assert.StartsWith("ActInspectionHeader", h.Run("screen"));
 				byte[] saved = Saved(h), template = Template(h);
 				using (var img = new Bitmap(new MemoryStream(saved))) Assert.Equal(new Size(800, 1280), img.Size);
@@ -100,18 +88,18 @@ namespace syritia.Tests
 
 				// Reopened (from the header) and after a fresh login (from the server) the marks are there: saving sends them again.
 				Reopen(h);
-				Do(h, "tap buttonSave");
+				h.Do("tap buttonSave");
 				Assert.True(Ink(Saved(h), template, 100, 200, Red) > 20 && Ink(Saved(h), template, 500, 900, Blue) > 20);
 				h.Device.Quit();
 				OpenDamage(h);
-				Do(h, "tap buttonSave");
+				h.Do("tap buttonSave");
 				Assert.True(Ink(Saved(h), template, 300, 400, Red) > 20 && Ink(Saved(h), template, 500, 900, Blue) > 20);
 
 				// Clear restores the blank template and recreates the screen.
 				Reopen(h);
-				Do(h, "tap buttonClearImage");
+				h.Do("tap buttonClearImage");
 				Assert.Contains("imageViewPaint PaintView image=bitmap 800x1280", h.Run("screen"));
-				Do(h, "tap buttonSave");
+				h.Do("tap buttonSave");
 				saved = Saved(h);
 				Assert.Equal(0, Ink(saved, template, 100, 200, Any) + Ink(saved, template, 500, 900, Any));
 			}
@@ -125,9 +113,9 @@ namespace syritia.Tests
 				// No header image, nothing saved: the template.
 				OpenDamage(h);
 				Assert.Equal(Template(h), ShownCarImage());
-				Do(h, "pick spinnerDamageType Chip");
-				Do(h, "touch imageViewPaint 200 300");
-				Do(h, "tap buttonSave");
+				h.Do("pick spinnerDamageType Chip");
+				h.Do("touch imageViewPaint 200 300");
+				h.Do("tap buttonSave");
 
 				// A fresh login: the header the server returns has no image (it was saved before the marking), so the saved image.
 				h.Device.Quit();
@@ -135,8 +123,8 @@ namespace syritia.Tests
 				Assert.Equal(Saved(h), ShownCarImage());
 
 				// Clear puts the template in the header; reopened, the header's image wins over the saved (marked) one.
-				Do(h, "tap buttonClearImage");
-				Do(h, "back");
+				h.Do("tap buttonClearImage");
+				h.Do("back");
 				Reopen(h);
 				Assert.Equal(Template(h), ShownCarImage());
 				Assert.True(Ink(Saved(h), Template(h), 200, 300, Any) > 20);

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Android.Device;
 using Xunit;
@@ -54,6 +55,29 @@ namespace syritia.Tests
 		public string Run(string command) { return Device.Run(command); }
 
 		public string Wait(string text) { return Run("wait " + text); }
+
+		// Runs each command; any output (an error, a timeout, an app exception) fails the test.
+		public void Do(params string[] commands)
+		{
+			foreach (var c in commands) { var r = Run(c); Assert.True(r == "", c + " -> " + r); }
+		}
+
+		// Logs in as the technician 101 and opens the dealer's main menu.
+		public void Login(string dealer = "North Motors")
+		{
+			Do("type edit_txtUser 101", "type edit_txtPass tech101", "tap btnLogin", "wait \"" + dealer + "\"", "tap " + dealer, "wait btnExit");
+		}
+
+		// The text a view with this id shows on the current screen.
+		public string Text(string id)
+		{
+			var m = Regex.Match(Run("screen"), "^  " + id + " \\w+ \"(.*)\"", RegexOptions.Multiline);
+			Assert.True(m.Success, id + " not on screen");
+			return m.Groups[1].Value;
+		}
+
+		// The RTC stand-in through the app's own proxy.
+		public RTCPDAWS.Service1 Rtc() { return new RTCPDAWS.Service1 { Url = "http://127.0.0.1:" + RtcPort + "/RTCPDAWS/Service1.asmx" }; }
 
 		public void StopRtc() { Stop(rtc); }
 

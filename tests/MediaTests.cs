@@ -12,41 +12,32 @@ namespace syritia.Tests
 	// Jobs J18 (photo), J19 (video), J21 (upload queue), and the chunking rules the upload rests on.
 	public class MediaTests
 	{
-		static void Do(Harness h, params string[] commands)
-		{
-			foreach (var c in commands)
-			{
-				var r = h.Run(c);
-				Assert.True(r == "", c + " -> " + r);
-			}
-		}
-
 		// User 101 in D01, booking 5001: a new VHC opens its header; an existing one opens straight away.
 		static void ToHeader(Harness h, bool login = true, bool newInspection = true)
 		{
-			if (login) Do(h, "type edit_txtUser 101", "type edit_txtPass tech101", "tap btnLogin");
-			Do(h, "wait \"North Motors\"", "tap North Motors", "wait btnVHC", "tap btnVHC", "type editBooking 5001", "tap btnSearch", "wait AB12CDE", "tap 5001  -  AB12CDE  -  Ford Focus 1.6");
-			if (newInspection) Do(h, "wait spinnerCheckTypes", "pick spinnerCheckTypes Vehicle Health Check", "tap btnStartInspection");
+			if (login) h.Do("type edit_txtUser 101", "type edit_txtPass tech101", "tap btnLogin");
+			h.Do("wait \"North Motors\"", "tap North Motors", "wait btnVHC", "tap btnVHC", "type editBooking 5001", "tap btnSearch", "wait AB12CDE", "tap 5001  -  AB12CDE  -  Ford Focus 1.6");
+			if (newInspection) h.Do("wait spinnerCheckTypes", "pick spinnerCheckTypes Vehicle Health Check", "tap btnStartInspection");
 			for (int i = 0; i < 60 && !h.Run("screen").Contains("btnShowItems Button \"Inspection items\"\n"); i++) Thread.Sleep(250);
 		}
 
 		// From the header: a new Battery item with an outcome.
 		static void ToItem(Harness h)
 		{
-			Do(h, "type editTxtMileage 12000", "pick spinnerJobType Service", "tap btnShowItems", "wait Battery");
+			h.Do("type editTxtMileage 12000", "pick spinnerJobType Service", "tap btnShowItems", "wait Battery");
 			var add = Regex.Match(h.Run("screen"), "(addRow#\\d+) ImageButton\\s+textView1#\\d+ TextView \"Battery\"").Groups[1].Value;
-			Do(h, "tap " + add, "wait spinOutcome", "pick spinOutcome Battery good");
+			h.Do("tap " + add, "wait spinOutcome", "pick spinOutcome Battery good");
 		}
 
 		static string Photo(Harness h, string button)
 		{
-			Do(h, "tap " + button, "wait button_capture", "tap button_capture", "wait buttonUpload");
+			h.Do("tap " + button, "wait button_capture", "tap button_capture", "wait buttonUpload");
 			return h.Run("screen");
 		}
 
 		static void InAppVideo(Harness h, string button)
 		{
-			Do(h, "tap " + button, "wait button_capture", "tap button_capture", "tap button_capture", "wait btnActVideoPreviewUpload");
+			h.Do("tap " + button, "wait button_capture", "tap button_capture", "tap button_capture", "wait btnActVideoPreviewUpload");
 		}
 
 		static string[] Captured(Harness h)
@@ -58,22 +49,22 @@ namespace syritia.Tests
 		// Item -> items -> header -> menu -> Login.
 		static void BackToLogin(Harness h, bool fromItem)
 		{
-			if (fromItem) Do(h, "back", "wait btnActivity1#1", "back", "wait imageButtonPhoto");
-			Do(h, "back", "wait btnVHC", "back", "wait button_Settings");
+			if (fromItem) h.Do("back", "wait btnActivity1#1", "back", "wait imageButtonPhoto");
+			h.Do("back", "wait btnVHC", "back", "wait button_Settings");
 		}
 
 		static string Diagnostics(Harness h)
 		{
 			// Its checks end before Back, so Settings' save on leaving does not meet their read of MASConfig.xml.
-			Do(h, "tap button_Settings", "tap ButtonDiag", "wait \"imageInternet ImageView image=\"");
+			h.Do("tap button_Settings", "tap ButtonDiag", "wait \"imageInternet ImageView image=\"");
 			var s = h.Run("screen");
-			Do(h, "back", "back", "wait button_Settings");
+			h.Do("back", "back", "wait button_Settings");
 			return s;
 		}
 
 		static DataSet Server(Harness h)
 		{
-			return new RTCPDAWS.Service1 { Url = "http://127.0.0.1:" + h.RtcPort + "/RTCPDAWS/Service1.asmx" }.GetInspectionDetails("D01", 5001, "AB12CDE", "H");
+			return h.Rtc().GetInspectionDetails("D01", 5001, "AB12CDE", "H");
 		}
 
 		[Fact]
@@ -84,13 +75,13 @@ namespace syritia.Tests
 				h.Start();
 				ToHeader(h);
 				Assert.Contains("imageViewPreview ImageView image=bitmap 640x480", Photo(h, "imageButtonPhoto"));
-				Do(h, "back", "wait imageButtonPhoto");
+				h.Do("back", "wait imageButtonPhoto");
 				Assert.Empty(Captured(h));
 				Photo(h, "imageButtonPhoto");
-				Do(h, "tap buttonUpload", "wait imageButtonPhoto");
+				h.Do("tap buttonUpload", "wait imageButtonPhoto");
 				ToItem(h);
 				Photo(h, "btnPhoto");
-				Do(h, "tap buttonUpload", "wait btnPhoto");
+				h.Do("tap buttonUpload", "wait btnPhoto");
 				Assert.Equal(2, Captured(h).Count(f => f.EndsWith(".jpg")));
 				var ds = Server(h);
 				Assert.Equal(-1, ds.Tables["ISHeader"].Rows[0]["ExtStatus"]);
@@ -109,18 +100,18 @@ namespace syritia.Tests
 			{
 				h.Start();
 				ToHeader(h);
-				Do(h, "tap imageButtonVideo", "wait button_capture", "tap button_capture");
+				h.Do("tap imageButtonVideo", "wait button_capture", "tap button_capture");
 				Assert.Contains("button_capture Button \"Stop\"", h.Run("screen"));
-				Do(h, "tap button_capture", "wait btnActVideoPreviewPlay", "tap btnActVideoPreviewPlay");
+				h.Do("tap button_capture", "wait btnActVideoPreviewPlay", "tap btnActVideoPreviewPlay");
 				Assert.Contains(".mp4 playing", h.Run("screen"));
-				Do(h, "tap btnActVideoPreviewPlay");
+				h.Do("tap btnActVideoPreviewPlay");
 				Assert.Contains(".mp4 stopped", h.Run("screen"));
-				Do(h, "tap btnActVideoPreviewUpload", "wait imageButtonVideo");
+				h.Do("tap btnActVideoPreviewUpload", "wait imageButtonVideo");
 				BackToLogin(h, false);
-				Do(h, "tap button_Settings", "check toggleButtonCamera", "tap button1");
+				h.Do("tap button_Settings", "check toggleButtonCamera", "tap button1");
 				ToHeader(h, false, false);
 				ToItem(h);
-				Do(h, "tap btnVideo", "wait btnPhoto");
+				h.Do("tap btnVideo", "wait btnPhoto");
 				Assert.Equal(2, Captured(h).Count(f => f.EndsWith(".mp4") && new FileInfo(f).Length > 0));
 				Assert.Equal(1, Server(h).Tables["ISItem"].Select("SubSectionDetails = 'Battery'").Single()["VideoStatus"]);
 				BackToLogin(h, true);
@@ -136,14 +127,14 @@ namespace syritia.Tests
 				h.Start();
 				ToHeader(h);
 				Photo(h, "imageButtonPhoto");
-				Do(h, "tap buttonUpload", "wait imageButtonPhoto");
+				h.Do("tap buttonUpload", "wait imageButtonPhoto");
 				ToItem(h);
 				InAppVideo(h, "btnVideo");
-				Do(h, "tap btnActVideoPreviewUpload", "wait btnPhoto");
+				h.Do("tap btnActVideoPreviewUpload", "wait btnPhoto");
 				var captured = Captured(h).ToDictionary(Path.GetExtension, File.ReadAllBytes);
 				Assert.Equal(2, captured.Count);
 				// The launcher shortcut opens the app again while it runs: a second Login screen over the same queue.
-				Do(h, "start SplashActivity", "wait edit_txtUser", "back");
+				h.Do("start SplashActivity", "wait edit_txtUser", "back");
 				Assert.Contains("tvError TextView \"Media is still uploading. Please wait before exiting.\"", h.Run("screen"));
 
 				for (int i = 0; i < 120 && Captured(h).Length > 0; i++) Thread.Sleep(1000);
@@ -161,7 +152,7 @@ namespace syritia.Tests
 					Assert.Contains("complete=True", r);
 				}
 				Assert.Contains("Media uploaded = 2", Diagnostics(h));
-				Do(h, "back");
+				h.Do("back");
 				Assert.StartsWith("ActInspectionItem", h.Run("screen"));
 			}
 		}

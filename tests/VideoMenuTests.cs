@@ -9,43 +9,36 @@ namespace syritia.Tests
 	// Screens no app code opens, started as `am start` would: the technician video menu (J21) and the web view (J22).
 	public class VideoMenuTests
 	{
-		static void Do(Harness h, string command)
-		{
-			var r = h.Run(command);
-			Assert.True(r == "", command + " -> " + r);
-		}
-
 		[Fact]
 		public void TechnicianMenuListsInspectionsOpensHeaderAndVideo()
 		{
 			using (var h = new Harness())
 			{
 				h.Start();
-				Do(h, "type edit_txtUser 101"); Do(h, "type edit_txtPass tech101"); Do(h, "tap btnLogin");
-				Do(h, "wait \"North Motors\""); Do(h, "tap North Motors"); Do(h, "wait btnVHC");
-				Do(h, "start ActVideoMainMenu");
-				Do(h, "wait XY34ZZZ");
+				h.Login();
+				h.Do("start ActVideoMainMenu");
+				h.Do("wait XY34ZZZ");
 				Assert.Contains("spinnerTech Spinner \"(7) - Adam Turner\" [(7) - Adam Turner | (8) - Beth Clarke | (9) - Carl Wright]", h.Run("screen"));
-				Do(h, "pick spinnerTech (9) - Carl Wright");
-				Do(h, "wait 1");
+				h.Do("pick spinnerTech (9) - Carl Wright");
+				h.Do("wait 1");
 				Assert.DoesNotContain("- Button", h.Run("screen"));
-				Do(h, "pick spinnerTech (7) - Adam Turner");
-				Do(h, "wait XY34ZZZ");
-				Do(h, "tap XY34ZZZ - 4870 - Vauxhall Astra 1.4");
+				h.Do("pick spinnerTech (7) - Adam Turner");
+				h.Do("wait XY34ZZZ");
+				h.Do("tap XY34ZZZ - 4870 - Vauxhall Astra 1.4");
 				var header = h.Run("screen");
 				Assert.StartsWith("ActVideoHeader", header);
 				Assert.Contains("textViewRegNo TextView \"XY34ZZZ\"", header);
 				Assert.Contains("textViewVehicle TextView \"Vauxhall Astra 1.4\"", header);
 				Assert.Contains("textViewCustomer TextView \"A Patel\"", header);
 				Assert.Contains("textViewBooking TextView \"4870\"", header);
-				Do(h, "tap btnActInspectionHeaderAddSingleVideo");
+				h.Do("tap btnActInspectionHeaderAddSingleVideo");
 				Assert.StartsWith("VideoActivity", h.Run("screen"));
 
 				// Recording hands its preview on; Upload queues the video for inspection 1 (the tapped one).
-				Do(h, "tap button_capture"); Do(h, "tap button_capture");
-				Do(h, "wait ActVideoPreview");
-				Do(h, "tap btnActVideoPreviewUpload");
-				Do(h, "wait ActVideoHeader");
+				h.Do("tap button_capture"); h.Do("tap button_capture");
+				h.Do("wait ActVideoPreview");
+				h.Do("tap btnActVideoPreviewUpload");
+				h.Do("wait ActVideoHeader");
 				var app = (MyApplication)typeof(MyApplication).Assembly.GetType("syritia.DBShared").GetProperty("app").GetValue(null);
 				DataRow queued = null;
 				for (int i = 0; i < 20 && queued == null; i++, Thread.Sleep(250))
@@ -61,7 +54,7 @@ namespace syritia.Tests
 			using (var h = new Harness())
 			{
 				h.Start();
-				Do(h, "start WebViewActivity");
+				h.Do("start WebViewActivity");
 				Assert.Contains("webView WebView url=http://inspectionserver.example/InspectionSystem", h.Run("screen"));
 			}
 		}
