@@ -1,5 +1,5 @@
 // Stand-in for the media upload service (evcVideoWS, WCF IService1.UploadMedia) that VideoService sends photos and videos to in chunks.
-// Store: $MEDIA_STORE (default media-store/): <id>.mp4|.jpg holds the bytes, <id>.txt its key=value record. Keys: $MEDIA_KEYS (comma list) or keys.txt.
+// Store: $MEDIA_STORE (default media-store/): <id>.mp4|.jpg holds the bytes, <id>.txt its key=value record. Accepted keys: keys.txt.
 using System;
 using System.IO;
 using System.Linq;
@@ -20,8 +20,8 @@ namespace syritia.MediaServer
 		[SoapDocumentMethod("http://tempuri.org/IService1/UploadMedia", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public int UploadMedia(int mediaId, string siteName, string uid, string dealerCode, string dealerName, string dealerMarque, string securityKey, int inspectionId, int itemId, int mediaType, byte[] chunk, int chunkNo, int chunkStatus)
 		{
-			string keys = Environment.GetEnvironmentVariable("MEDIA_KEYS") ?? File.ReadAllText(Path.Combine(HttpRuntime.AppDomainAppPath, "keys.txt"));
-			if (!keys.Split(new[] { ',', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Contains(securityKey) || chunk == null || chunk.Length == 0 || chunkNo < 1)
+			string keys = File.ReadAllText(Path.Combine(HttpRuntime.AppDomainAppPath, "keys.txt"));
+			if (!keys.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Contains(securityKey) || chunk == null || chunk.Length == 0 || chunkNo < 1)
 				return -1;
 			string store = Path.GetFullPath(Environment.GetEnvironmentVariable("MEDIA_STORE") ?? "media-store");
 			lock (Sync)
