@@ -141,12 +141,14 @@ namespace syritia
             dtConfig.Columns.Add(new DataColumn("MASVideoWS"));
             dtConfig.Columns.Add(new DataColumn("AutoCollapseSections"));
             dtConfig.Columns.Add(new DataColumn("ShortcutCreated"));
+            dtConfig.Columns.Add(new DataColumn("UseDeviceCameraApp"));
             dsConfig.Tables.Add(dtConfig);
             DataRow drNew = dtConfig.NewRow();
             drNew["RTCServer"] = "rtcwebserver";
             drNew["MASVideoWS"] = "http://media-host.example/Service1.svc";
             drNew["AutoCollapseSections"] = "False";
             drNew["ShortcutCreated"] = "False";
+            drNew["UseDeviceCameraApp"] = "False";
             dtConfig.Rows.Add(drNew);
             dsConfig.WriteXml(configFile);
             return dsConfig;

@@ -1,3 +1,4 @@
+using System.IO;
 using Xunit;
 
 namespace syritia.Tests
@@ -31,6 +32,18 @@ namespace syritia.Tests
 				Assert.Contains("dialog \"Cannot reach the server. Open the settings?\" [No] [Yes]", h.Start());
 				h.Run("press No");
 				Assert.StartsWith("home screen", h.Run("screen"));
+
+				// A fresh install has no config file: the default server does not answer here, and the shortcut is added once.
+				h.Device.Quit();
+				File.Delete(h.ConfigFile);
+				Config.ShortcutCreated = false;
+				var s = h.Start();
+				Assert.Contains("Open the settings?", s);
+				Assert.Contains("shortcut \"Aftersales\" added", s);
+				h.Device.Quit();
+				Config.ShortcutCreated = false;
+				Assert.DoesNotContain("shortcut", h.Start());
+				Assert.Contains("<ShortcutCreated>True</ShortcutCreated>", File.ReadAllText(h.ConfigFile));
 			}
 		}
 	}
