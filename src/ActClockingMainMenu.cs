@@ -203,8 +203,11 @@ namespace syritia
                     textViewError.Text = rtDetails.ErrorMessage;
                     return;
                 }
-                // The first row is taken without checking the row count, so a search that succeeds
-                // with no rows throws here.
+                if (rtDetails.ReturnValue.Rows.Count == 0)
+                {
+                    textViewError.SetText(Resource.String.searchbook_bookingnotfound);
+                    return;
+                }
                 DataRow drDetails = rtDetails.ReturnValue.Rows[0];
                 DB.Cache_AddBooking(ref dsCache, drDetails);
 

@@ -2362,6 +2362,9 @@ namespace syritia {
 			// aapt resource value: 0x7f040101
 			public const int outcome_weldingwarfare = 2130968833;
 			
+			// aapt resource value: 0x7f04011d
+			public const int searchbook_bookingnotfound = 2130968861;
+			
 			// aapt resource value: 0x7f040102
 			public const int searchbook_enterbooking = 2130968834;
 			

@@ -32,7 +32,9 @@ namespace syritia.Tests
 			using (var h = new Harness())
 			{
 				Login(h);
-				h.Do("tap btnVHC", "tap btnSearch");
+				h.Do("tap btnVHC");
+				Assert.Equal("editBooking takes digits only: \"abc\" refused", h.Run("type editBooking abc"));
+				h.Do("tap btnSearch");
 				Assert.Equal("Please enter a booking number.", h.Text("textViewError").Trim());
 				h.Do("type editBooking 5003", "tap btnSearch", "wait PR05ALN");
 				h.Do("check radRegNo", "tap btnSearch");
@@ -108,12 +110,20 @@ namespace syritia.Tests
 				Assert.Contains("spinnerStatus Spinner \"No Change\"", h.Run("screen"));
 				h.Do("type editTechNotes pads next", "tap buttonClockOff", "wait ActClockingOnJob", "tap BRK", "pick spinnerSaleType Warranty", "tap buttonClockOn", "wait ActClockingMainMenu");
 				Assert.Equal("2", h.Text("textViewTheLine").Trim());
-				h.Do("tap btnClockOn", "pick spinnerStatus Job Complete", "type editSoldHours 0.5", "tap buttonClockOff", "wait ActClockingMainMenu");
+				h.Do("tap btnClockOn", "pick spinnerStatus Job Complete", "type editSoldHours 0.75", "tap buttonClockOff", "wait ActClockingMainMenu");
 				Assert.Equal("WORKING", h.Text("textViewStatus").Trim());
 				Assert.Equal("0", h.Text("textViewCurrentBooking").Trim());
 				Assert.Equal("Clock On", h.Text("btnClockOn").Trim());
 				var off = h.Rtc().GetEmployeeDailyClockingLog("D01", 7, DateTime.Today, DateTime.Today.AddDays(1)).Tables[0].Select("Event='OFF JOB'").Select(r => r["Details"].ToString()).ToArray();
-				Assert.Equal(new[] { "Status None, sold 1.50 Retail, pads next", "Status CMP, sold 0.5 Warranty" }, off);
+				Assert.Equal(new[] { "Status None, sold 1.50 Retail, pads next", "Status CMP, sold 0.75 Warranty" }, off);
+				// At South Motors (no clocking notes, no claimed hours) Switch line goes straight to the labour lines; on site
+				// but off a job there is no booking to switch from.
+				h.Do("back", "tap btnExit", "tap South Motors", "wait btnClocking", "tap btnClocking", "tap btnStartWork", "tap btnSwitchLine");
+				Assert.Equal("The current booking was not found.", h.Text("textViewError").Trim());
+				h.Do("tap btnRefresh");
+				PickLine(h, "6001", "SERV");
+				h.Do("tap buttonClockOn", "wait ActClockingMainMenu", "tap btnSwitchLine", "wait ActClockingOnJob");
+				Assert.Contains("6001", h.Run("screen"));
 			}
 		}
 
@@ -148,6 +158,7 @@ namespace syritia.Tests
 				Dashboard(h);
 				h.Do("tap btnStartWork");
 				PickLine(h, "5001", "BRK");
+				Assert.Equal("editTargetTime takes digits and one decimal point: \"1.5h\" refused", h.Run("type editTargetTime 1.5h"));
 				h.Do("type editTargetTime", "tap buttonClockOn");
 				Assert.Equal("Please enter a target time.", h.Text("textViewError").Trim());
 				h.Do("type editTargetTime 10.01", "pick spinnerSaleType Please select", "tap buttonClockOn");
@@ -162,6 +173,7 @@ namespace syritia.Tests
 				Assert.Equal("Please select a status.", h.Text("textViewError").Trim());
 				h.Do("pick spinnerStatus Job Complete", "pick spinnerSaleType Please select", "tap buttonClockOff");
 				Assert.Equal("Please select a sale type.", h.Text("textViewError").Trim());
+				Assert.Equal("editSoldHours takes digits and one decimal point: \"0.7.5\" refused", h.Run("type editSoldHours 0.7.5"));
 				h.Do("pick spinnerSaleType Retail", "type editSoldHours 10.5", "tap buttonClockOff");
 				Assert.Equal("The hours are more than the maximum target hours.", h.Text("textViewError").Trim());
 				h.Do("type editSoldHours 10", "tap buttonClockOff", "wait ActClockingMainMenu");

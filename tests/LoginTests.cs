@@ -53,6 +53,7 @@ namespace syritia.Tests
 			using (var h = new Harness())
 			{
 				h.Start();
+				Assert.Equal("edit_txtUser takes digits only: \"abc\" refused", h.Run("type edit_txtUser abc"));
 				h.Run("type edit_txtUser 101");
 				h.Run("tap btnLogin");
 				Assert.Contains("tvError TextView \"Please enter your user id and password.\"", h.Run("screen"));

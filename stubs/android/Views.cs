@@ -185,6 +185,7 @@ namespace Android.Views
 				if (s != null && Host.Id("String", s) == 0) throw new InvalidOperationException("InflateException: layout/" + layout + ": no Resource.String." + s);
 				tv.Text = s != null ? context.GetString(Host.Id("String", s)) : Host.Unescape(text);
 			}
+			if (v is EditText et) et.InputType = A("inputType");
 			if (A("tag") != null) v.Tag = A("tag");
 			if (A("visibility") != null) v.Visibility = (ViewStates)Enum.Parse(typeof(ViewStates), A("visibility"), true);
 			if (A("enabled") == "false") v.Enabled = false;

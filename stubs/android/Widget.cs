@@ -25,7 +25,11 @@ namespace Android.Widget
 		public void SetMaxWidth(int maxpixels) { }
 	}
 
-	public partial class EditText : TextView { public EditText(Context context) : base(context) { } }
+	public partial class EditText : TextView
+	{
+		public EditText(Context context) : base(context) { }
+		internal string InputType;   // android:inputType from the layout; the device's keyboard follows it
+	}
 
 	public partial class AutoCompleteTextView : EditText
 	{

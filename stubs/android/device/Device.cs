@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Android.App;
 using Android.Content;
@@ -101,6 +102,8 @@ namespace Android.Device
 				case "type":
 					if (!Usable(v = ById(arg0), arg0, out err)) return err;
 					if (!(v is EditText et)) return arg0 + " is not a text field";
+					if ((et.InputType == "number" && !Regex.IsMatch(arg1, @"^[0-9]*$")) || (et.InputType == "numberDecimal" && !Regex.IsMatch(arg1, @"^[0-9]*\.?[0-9]*$")))
+						return arg0 + " takes " + (et.InputType == "number" ? "digits only" : "digits and one decimal point") + ": \"" + arg1 + "\" refused";
 					et.Text = arg1;
 					return "";
 				case "pick":
