@@ -409,15 +409,15 @@ public class ActInspectionItem : Activity
 
             FillSpinner(ref spinMin, dsCache.Tables["ISSubSectionsMinMax"], "Details", "Id", drMin == null ? "" : drMin["Id"].ToString(), "MinReading = 'True' AND SectionId=" + SectionId + " AND SubSectionId=" + SubSectionId);
             FillSpinner(ref spinMax, dsCache.Tables["ISSubSectionsMinMax"], "Details", "Id", drMax == null ? "" : drMax["Id"].ToString(), "MinReading = 'False' AND SectionId=" + SectionId + " AND SubSectionId=" + SubSectionId);
-            // These positions are the baseline SetScreenFromOutcome compares against, to tell
-            // whether the readings changed.
-            SavedMin = spinMin.SelectedItemPosition;
-            SavedMax = spinMax.SelectedItemPosition;
         }
         else
         {
             layMinMax.Visibility = ViewStates.Gone;            
         }
+        // These positions are the baseline SetScreenFromOutcome compares against, to tell
+        // whether the readings changed.
+        SavedMin = spinMin.SelectedItemPosition;
+        SavedMax = spinMax.SelectedItemPosition;
 
         layoutFollowUp = view.FindViewById<LinearLayout>(Resource.Id.layFollowUp);
         layoutFollowUp.Visibility = ViewStates.Gone;

@@ -222,9 +222,7 @@ namespace syritia
 					subSectionId = subSectionOriginalId.ToString();
 				}
 
-				// The new item is named after the first subsection in the section, not after the
-				// chosen subsection.
-				String Name = dsCache.Tables["ISSubSection"].Select("SectionId=" + sectionId.ToString())[0]["Name"].ToString();
+				String Name = dsCache.Tables["ISSubSection"].Select("SectionId=" + sectionId.ToString() + " AND SubSectionId=" + subSectionId.ToString())[0]["Name"].ToString();
 				DataRow drNewItem = DB.NewInspectionItem(ref dsCache, Convert.ToInt32(drInspectionHeader["Id"].ToString()), Convert.ToInt32(sectionId.ToString()), Convert.ToInt32(subSectionId.ToString()), Name, Convert.ToInt32(drInspectionHeader["hcType"].ToString()));
 				DataRow drLinkedItem = dsCache.Tables["ISItemLinked"].Select("PreviousItemId=" + previousItemId.ToString())[0];
 				drLinkedItem["MappedSectionId"] = sectionId;

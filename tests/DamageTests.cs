@@ -6,7 +6,7 @@ using Xunit;
 
 namespace syritia.Tests
 {
-	// Damage marking (J16): the car picture from the inspection header, else the server's saved image, else the
+	// Damage marking (J16): the car picture from the inspection header, which is the server's saved image, else the
 	// dealer's template; touches stamp the damage type's letter; Save sends the JPEG, Clear restores the template.
 	public class DamageTests
 	{
@@ -92,11 +92,17 @@ namespace syritia.Tests
 				Assert.True(Ink(Saved(h), template, 100, 200, Red) > 20 && Ink(Saved(h), template, 500, 900, Blue) > 20);
 				h.Device.Quit();
 				OpenDamage(h);
+				h.Do("pick spinnerDamageType Dent");
+				h.Do("touch imageViewPaint 600 300");
 				h.Do("tap buttonSave");
 				Assert.True(Ink(Saved(h), template, 300, 400, Red) > 20 && Ink(Saved(h), template, 500, 900, Blue) > 20);
 
+				// A mark saved after the header's last save is there when the inspection is found again.
+				h.Device.Quit();
+				OpenDamage(h);
+				Assert.True(Ink(ShownCarImage(), template, 600, 300, Blue) > 20 && Ink(ShownCarImage(), template, 100, 200, Red) > 20);
+
 				// Clear restores the blank template and recreates the screen.
-				Reopen(h);
 				h.Do("tap buttonClearImage");
 				Assert.Contains("imageViewPaint PaintView image=bitmap 800x1280", h.Run("screen"));
 				h.Do("tap buttonSave");
@@ -117,17 +123,17 @@ namespace syritia.Tests
 				h.Do("touch imageViewPaint 200 300");
 				h.Do("tap buttonSave");
 
-				// A fresh login: the header the server returns has no image (it was saved before the marking), so the saved image.
+				// A fresh login: the header the server returns carries the saved image.
 				h.Device.Quit();
 				OpenDamage(h);
 				Assert.Equal(Saved(h), ShownCarImage());
 
-				// Clear puts the template in the header; reopened, the header's image wins over the saved (marked) one.
+				// Clear puts the template in the header, which is the saved image too; reopened, the template.
 				h.Do("tap buttonClearImage");
 				h.Do("back");
 				Reopen(h);
 				Assert.Equal(Template(h), ShownCarImage());
-				Assert.True(Ink(Saved(h), Template(h), 200, 300, Any) > 20);
+				Assert.Equal(Template(h), Saved(h));
 			}
 		}
 	}

@@ -151,8 +151,9 @@ namespace syritia.Tests
 				h.Do("pick spinOutcome Oil level low");
 				Assert.Contains("radAmber RadioButton \"Amber\" checked", h.Run("screen"));
 				Assert.Equal(In(14), h.Text("txtFollDate"));
+				h.Do("type editDetails Oil 1 litre below min");
 				Save(h);
-				Assert.Equal("ball_orange", Regex.Match(h.Run("screen"), "image=(\\w+)\\s+textView1(?:#\\d+)? TextView \"Oil level low\"").Groups[1].Value);
+				Assert.Equal("ball_orange", Regex.Match(h.Run("screen"), "image=(\\w+)\\s+textView1(?:#\\d+)? TextView \"Oil 1 litre below min\"").Groups[1].Value);
 				Add(h, "Nearside Front Tyre");
 				Tyre(h, "Pressure low");
 				h.Do("check chkRunFlat", "check chkTPMS", "pick spinInner Tread depth 5mm");
@@ -177,6 +178,13 @@ namespace syritia.Tests
 				var brake = Item(ds, 2, 1);
 				Assert.Equal(new object[] { 212, 2, 213, 213, 212, 213 }, new[] { brake["OutcomeId"], brake["RAG"], brake["NSOuterId"], brake["NSInnerId"], brake["OSInnerId"], brake["OSOuterId"] });
 				Assert.Equal(3, h.Run("screen").Split('\n').Count(l => l.Contains("imageButton2")));
+				// Reopened, the item keeps its own details and Back stores them again; another outcome rewrites them.
+				h.Do("tap " + Near(h, "imageButton2", "Oil 1 litre below min", false), "wait spinOutcome");
+				Assert.Equal("Oil 1 litre below min", h.Text("editDetails"));
+				h.Do("back", "wait ActInspectionDetails");
+				Assert.Equal("Oil 1 litre below min", Item(Server5001(h), 3, 2)["Details"]);
+				h.Do("tap " + Near(h, "imageButton2", "Oil 1 litre below min", false), "wait spinOutcome", "pick spinOutcome Oil leak");
+				Assert.Equal("Oil leak", h.Text("editDetails"));
 			}
 		}
 
@@ -210,6 +218,18 @@ namespace syritia.Tests
 				Assert.Equal("Pressure correct", h.Text("spinTyrePressure"));
 				h.Do("tap btnDelete");
 				Assert.Equal("This item is linked to a previous inspection and cannot be deleted.", h.Text("textViewError"));
+
+				// Booking 5004, the same car later: of the same type, a linked item opens with no mapping and is named after
+				// its own subsection.
+				h.Do("back", "wait ActInspectionDetails");
+				Add(h, "Engine Oil");
+				h.Do("pick spinOutcome Oil level low");
+				Save(h);
+				h.Device.Quit();
+				Open(h, "North Motors", "5004");
+				Items(h, next: "ActInspectionLinkedItems");
+				h.Do("tap " + Near(h, "btnSectionEdit", "Oil level low", false), "wait spinOutcome", "pick spinOutcome Oil level correct", "tap btnSave", "wait ActInspectionLinkedItems");
+				Assert.Equal("Engine Oil", Item(Server(h, "D01", 5004, "XY34ZZZ"), 3, 2)["SubSectionDetails"]);
 			}
 		}
 

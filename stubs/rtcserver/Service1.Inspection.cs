@@ -220,12 +220,22 @@ namespace syritia.RtcServer
 			}
 		}
 
+		// "IS<header id>.Jpg" is the header's own CarImage: the two are one picture.
+		static DataRow IsImageHeader(string dealerCode, string fileName)
+		{
+			int id;
+			if (fileName.Length != 15 || !fileName.StartsWith("IS") || !fileName.EndsWith(".Jpg") || !int.TryParse(fileName.Substring(2, 9), out id)) return null;
+			return IsRows("ISHeader", r => (int)r["Id"] == id && Same(r["DealerCode"], dealerCode)).FirstOrDefault();
+		}
+
 		[WebMethod]
 		public string SaveImageReturnString(string dealerCode, string fileName, byte[] jpeg)
 		{
 			if (jpeg == null || jpeg.Length == 0 || string.IsNullOrEmpty(fileName)) throw new Exception("No image or file name");
 			lock (Sync)
 			{
+				DataRow h = IsImageHeader(dealerCode, fileName);
+				if (h != null) { h["CarImage"] = jpeg; return fileName; }
 				DataRow r = IsRows("DamageImage", x => Same(x["DealerCode"], dealerCode) && Same(x["FileName"], fileName)).FirstOrDefault();
 				if (r == null) Table("DamageImage").Rows.Add(dealerCode, fileName, jpeg);
 				else r["Image"] = jpeg;
@@ -238,6 +248,8 @@ namespace syritia.RtcServer
 		{
 			lock (Sync)
 			{
+				DataRow h = IsImageHeader(dealerCode, fileName);
+				if (h != null) return h["CarImage"] as byte[];
 				DataRow r = IsRows("DamageImage", x => Same(x["DealerCode"], dealerCode) && Same(x["FileName"], fileName)).FirstOrDefault();
 				return r == null ? null : (byte[])r["Image"];
 			}
