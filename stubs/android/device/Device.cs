@@ -149,13 +149,18 @@ namespace Android.Device
 				case "back":
 					Host.Back();
 					return "";
+				case "rotate":
+					// A configuration change: the current activity saves its state and is created again.
+					if (Host.Top == null) return "no activity is on screen";
+					Host.Recreate(Host.Top);
+					return "";
 				case "start":
 					var type = Host.AppAssembly.GetTypes().FirstOrDefault(c => (c.Name == rest || c.FullName == rest) && typeof(Activity).IsAssignableFrom(c));
 					if (type == null) return "no activity class " + rest;
 					Host.StartActivity(Host.App, new Intent(Host.App, type).SetFlags(ActivityFlags.NewTask), -1);
 					return "";
 				default:
-					return "unknown command: " + cmd + " (screen, tap, type, pick, check, date, press, touch, back, start, wait, quit)";
+					return "unknown command: " + cmd + " (screen, tap, type, pick, check, date, press, touch, back, rotate, start, wait, quit)";
 			}
 		}
 
