@@ -162,6 +162,7 @@ namespace syritia
 			if (buttonLogin.Text == "Logout")
 			{
 				sv.RemoveAllViews();
+				dsDealers = null;
 				buttonLogin.SetText(Resource.String.str_login);
 				SetScreen(true);
 				return;
@@ -170,9 +171,10 @@ namespace syritia
 			progressBar.Visibility = ViewStates.Visible;
 			// The user id is checked after trimming but the password is not, so a password of
 			// spaces passes here.
-			if (editUserId.Text.Trim() == "" || editPassword.Text == "") { textViewError.SetText(Resource.String.gbl_userDetails); progressBar.Visibility = ViewStates.Gone; return; }
+			int userId;
+			if (editUserId.Text.Trim() == "" || editPassword.Text == "" || !Int32.TryParse(editUserId.Text, out userId)) { textViewError.SetText(Resource.String.gbl_userDetails); progressBar.Visibility = ViewStates.Gone; return; }
 
-			String uirc = DB.AuthLogin(Convert.ToInt32(editUserId.Text), editPassword.Text);
+			String uirc = DB.AuthLogin(userId, editPassword.Text);
 			if (uirc == "")
 			{
 				// Dealers load on a worker thread, and every UI change from it goes through
@@ -253,8 +255,7 @@ namespace syritia
 			if (rowUser.Length == 0) { textViewError.SetText(Resource.String.gbl_invSetups); return; }
 			DataSet dsCache = DB.InitialiseCache();
 			if (dsCache == null) { textViewError.Text = DB.SiteName().ErrorMessage; return; }
-			// An exception from adding the user is swallowed, so the flow continues with a partial
-			// cache; only a returned message stops it.
+			// A returned message or an exception from adding the user or the dealer stops the flow.
 			try 
 			{
 				String cs = DB.Cache_AddUser(ref dsCache, rowUser[0],this);
@@ -264,15 +265,19 @@ namespace syritia
 					return;
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				textViewError.Text = ex.Message;
+				return;
 			}
 			try
 			{ 	
 				DB.Cache_AddDealer(ref dsCache, dsDealers.Tables[0].Select("Dealer='" + btn.Tag.ToString() + "'")[0]);
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				textViewError.Text = ex.Message;
+				return;
 			}
 
 			// Clocking data must load into the cache before the main menu opens; on failure the

@@ -19,7 +19,7 @@ namespace syritia
         public static string RTCServer { get { return _RTCServer; } set { _RTCServer = value; } }
 
         private static string _MASVideoWS;
-        public static string MASVideoWS { get { return _MASVideoWS; } }
+        public static string MASVideoWS { get { return _MASVideoWS; } set { _MASVideoWS = value; } }
 
         private static bool _AutoCollapseSections;
         public static bool AutoCollapseSections { get { return _AutoCollapseSections; } set { _AutoCollapseSections = value; } }
@@ -48,6 +48,13 @@ namespace syritia
 
         static Config()
         {
+            // The settings start from the stored config, so Save keeps what it does not change.
+            DataRow config = GetConfig().Tables["MASConfig"].Rows[0];
+            _RTCServer = config["RTCServer"].ToString();
+            _MASVideoWS = config["MASVideoWS"].ToString();
+            _AutoCollapseSections = config["AutoCollapseSections"].ToString() == "True";
+            _UseDeviceCameraApp = config["UseDeviceCameraApp"].ToString() == "True";
+            _ShortcutCreated = config["ShortcutCreated"].ToString() == "True";
         }
 
         public static void Save()

@@ -498,7 +498,7 @@ namespace syritia
             try
             {
                 return new ReturnDataTable(
-                    WS.GetVehicleDamageTypes(dealerCode, damageTemplate, "H").Tables[0],
+                    WS.GetVehicleDamageTypes(dealerCode, damageTemplate, checkTypeCode).Tables[0],
                     StatusType.OK, null, "GetVehicleDamageTypes");
             }
             catch (Exception ex)
@@ -745,6 +745,10 @@ namespace syritia
             {
                 return new ReturnDataTable(null, StatusType.Failed, ex, "SearchBookingsById");
             }
+            finally
+            {
+                WS.Dispose();
+            }
         }
         public ReturnDataTable SearchBookingsByDateIn(DateTime dateIn, string dealerCode)
         {
@@ -968,7 +972,7 @@ namespace syritia
         /// <returns></returns>
         public string Cache_WorkTypeCode(DataSet dsCache, string workTypeDescription)
         {
-            return dsCache.Tables["WorkType"].Select("Description='" + workTypeDescription + "'")[0]["WorkType"].ToString();
+            return dsCache.Tables["WorkType"].Select("Description='" + workTypeDescription.Replace("'", "''") + "'")[0]["WorkType"].ToString();
         }
         /// <summary>
         /// Returns the Inspection WorkType code associated with the provided description
@@ -1000,7 +1004,7 @@ namespace syritia
         }
         public DataRow Cache_VehicleDamageRow(DataSet dsCache, string vehicleDamageDescription)
         {
-            return (DataRow)dsCache.Tables["VehicleDamageTypes"].Select("DamageType='" + vehicleDamageDescription + "'")[0];
+            return (DataRow)dsCache.Tables["VehicleDamageTypes"].Select("DamageType='" + vehicleDamageDescription.Replace("'", "''") + "'")[0];
         }
         public DataRow Cache_MinMaxRow(DataSet dsCache, string details)
         {
@@ -1056,10 +1060,11 @@ namespace syritia
                 mediaFile.Delete();
             }
 
-            FileStream fs = new FileStream(mediaFile.AbsolutePath, FileMode.CreateNew);
-            fs.Write(buf, 0, buf.Length);
-            fs.Close();
-            fs.Dispose();
+            using (FileStream fs = new FileStream(mediaFile.AbsolutePath, FileMode.CreateNew))
+            {
+                fs.Write(buf, 0, buf.Length);
+                fs.Close();
+            }
 
             return mediaFile;
         }
@@ -1990,7 +1995,7 @@ namespace syritia
             }
 
             // Check input completed
-            if (header["InputCompleted"] != System.DBNull.Value && (DateTime)header["InputCompleted"] == new DateTime(1900, 1, 1))
+            if (header["InputCompleted"] == System.DBNull.Value || (DateTime)header["InputCompleted"] == new DateTime(1900, 1, 1))
             {
                 return cont.GetString(Resource.String.Inputnotcompleted); // return input not complete asap as later status depends on it
             }
@@ -2002,7 +2007,7 @@ namespace syritia
                 {
                     if (header["PartsIdentified"] == System.DBNull.Value || (DateTime)header["PartsIdentified"] == new DateTime(1900, 1, 1))
                     {
-                        if (header["PartsIdentified"] != System.DBNull.Value && (Boolean)(header["PartsAssistance"]))
+                        if (header["PartsAssistance"] != System.DBNull.Value && (Boolean)(header["PartsAssistance"]))
                         {
                             return ClockingCache.PartsAssistanceName();
                         }

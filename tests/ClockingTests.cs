@@ -182,7 +182,7 @@ namespace syritia.Tests
 		}
 
 		// Stores a header for the booking (the latest is shown) with every stage done except those named (date 1900-01-01,
-		// or PartsAssistance / PartsRequired true), refreshes the dashboard and returns the status it shows.
+		// or PartsAssistance / PartsRequired true; "null X" stores none), refreshes the dashboard and returns the status it shows.
 		static string Status(Harness h, string dealer, int booking, params string[] notDone)
 		{
 			var t = new DataTable("ISHeader");
@@ -196,6 +196,7 @@ namespace syritia.Tests
 			foreach (var c in dates) r[c] = notDone.Contains(c) ? new DateTime(1900, 1, 1) : DateTime.Today;
 			r["PartsAssistance"] = notDone.Contains("PartsAssistance");
 			r["PartsRequired"] = notDone.Contains("PartsRequired");
+			foreach (var c in notDone.Where(n => n.StartsWith("null "))) r[c.Substring(5)] = DBNull.Value;
 			var ds = new DataSet("NewDataSet");
 			ds.Tables.Add(t);
 			h.Rtc().SaveInspectionHeader(dealer, ds);
@@ -228,6 +229,7 @@ namespace syritia.Tests
 				h.Do("tap buttonClockOn", "wait ActClockingMainMenu");
 				Assert.Equal("Parts not identified", Status(h, "D02", 6001, "LabourIdentified", "PartsIdentified", "InspectionClosed"));
 				Assert.Equal("Parts Help", Status(h, "D02", 6001, "LabourIdentified", "PartsIdentified", "PartsAssistance", "InspectionClosed"));
+				Assert.Equal("Parts not identified", Status(h, "D02", 6001, "LabourIdentified", "PartsIdentified", "null PartsAssistance", "InspectionClosed"));
 				Assert.Equal("Labour not identified", Status(h, "D02", 6001, "LabourIdentified", "InspectionClosed"));
 			}
 		}

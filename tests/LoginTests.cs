@@ -23,6 +23,8 @@ namespace syritia.Tests
 				Login(h, "101", "tech101");
 				Assert.Equal("", h.Wait("South Motors"));
 				Assert.Contains("btnLogin Button \"Logout\"", h.Run("screen"));
+				Assert.Equal("", h.Run("rotate"));
+				Assert.Contains("South Motors", h.Run("screen"));
 				h.Run("tap North Motors");
 				var menu = h.Run("screen");
 				Assert.StartsWith("ActMainMenu", menu);
@@ -32,6 +34,12 @@ namespace syritia.Tests
 				Assert.Contains("North Motors", h.Run("screen"));
 				h.Run("tap btnLogin");
 				var s = h.Run("screen");
+				Assert.DoesNotContain("North Motors", s);
+				Assert.Contains("btnLogin Button \"Login\"", s);
+				// Turning the device after logging out loads no dealers for the id typed since.
+				h.Run("type edit_txtUser 102");
+				h.Run("rotate");
+				s = h.Run("screen");
 				Assert.DoesNotContain("North Motors", s);
 				Assert.Contains("btnLogin Button \"Login\"", s);
 				Login(h, "102", "clock102");
@@ -59,6 +67,8 @@ namespace syritia.Tests
 				Assert.Contains("tvError TextView \"Please enter your user id and password.\"", h.Run("screen"));
 				Login(h, "101", "wrong");
 				Assert.Contains("tvError TextView \"Incorrect password\"", h.Run("screen"));
+				Assert.Equal("", Login(h, "99999999999", "x"));
+				Assert.Contains("tvError TextView \"Please enter your user id and password.\"", h.Run("screen"));
 				Login(h, "999", "x");
 				Assert.Contains("tvError TextView \"Unknown user 999\"", h.Run("screen"));
 				Assert.Contains("btnLogin Button \"Login\"", h.Run("screen"));
