@@ -65,10 +65,10 @@ namespace syritia
         void btnLastWeek_Click(object sender, EventArgs e)
         {
             DateTime currentDay = DateTime.Now.Date;
-            // FirstDayOfWeek minus DayOfWeek gives the offset back to the week's first day, and
-            // the extra -7 moves to the previous week. On a Wednesday with Sunday first, that is
-            // 0-3-7 = -10 days.
-            dateStart = currentDay.AddDays(DateTimeFormatInfo.CurrentInfo.FirstDayOfWeek - currentDay.DayOfWeek - 7);
+            // The days since the week's first day (0 to 6) go back to this week's start, and the
+            // extra -7 moves to the previous week. On a Wednesday with Sunday first, that is
+            // -3-7 = -10 days.
+            dateStart = currentDay.AddDays(-(((int)currentDay.DayOfWeek - (int)DateTimeFormatInfo.CurrentInfo.FirstDayOfWeek + 7) % 7) - 7);
             // The end is seven days after the start, so it falls on the next week's first day
             // rather than the last day of this week.
             dateEnd = dateStart.AddDays(7);
@@ -80,10 +80,9 @@ namespace syritia
         void btnThisWeek_Click(object sender, EventArgs e)
         {
             DateTime currentDay = DateTime.Now.Date;
-            // This is the same offset as last week without the -7. If the culture's first day is
-            // later in the week than today, the offset is positive and the start lands in the
-            // future.
-            dateStart = currentDay.AddDays(DateTimeFormatInfo.CurrentInfo.FirstDayOfWeek - currentDay.DayOfWeek);
+            // This is the same offset as last week without the -7, so the start is today or an
+            // earlier day of this week, whichever day the culture's week starts on.
+            dateStart = currentDay.AddDays(-(((int)currentDay.DayOfWeek - (int)DateTimeFormatInfo.CurrentInfo.FirstDayOfWeek + 7) % 7));
             dateEnd = dateStart.AddDays(7);
 
             dateType = 0;
@@ -169,6 +168,8 @@ namespace syritia
                     break;
             }
 
+            RemoveDialog(DATE_DIALOG_ID);
+
             // The log query refills the cached "EmployeeClockingLog" table through the ref
             // DataSet, which is read back just below.
             DBShared.ReturnDataString rts = DB.GetEmployeeDailyClockingLog(ref dsCache, DealerCode, EmpNo, dateStart, dateEnd);
@@ -180,8 +181,6 @@ namespace syritia
 
             TableLayout table = FindViewById<TableLayout>(Resource.Id.tableLayoutEmployeeDailyClockingLog);
             appendRows (table, dsCache.Tables["EmployeeClockingLog"]);
-            
-            RemoveDialog(DATE_DIALOG_ID);
         }
 
         void appendRows(TableLayout table, DataTable dt)

@@ -84,9 +84,11 @@ namespace syritia
                 // The button stays disabled while the load runs on the pool thread, so repeated
                 // taps cannot start parallel loads. Both outcomes re-enable it on the UI thread.
                 btnVHC.Enabled = false;
-                // The lambda reads BookingDealerCode, CurrentBooking and RegNo when the work item
-                // runs, not when it is queued.
-                System.Threading.ThreadPool.QueueUserWorkItem(o => LoadInspectionDetails(BookingDealerCode, CurrentBooking, drUserAccount["RegNo"].ToString()));
+                // BookingDealerCode, CurrentBooking and RegNo are taken when the work item is
+                // queued, so a refresh meanwhile cannot change the booking it loads.
+                string dealerCode = BookingDealerCode, regNo = drUserAccount["RegNo"].ToString();
+                int bookingId = CurrentBooking;
+                System.Threading.ThreadPool.QueueUserWorkItem(o => LoadInspectionDetails(dealerCode, bookingId, regNo));
             }
          
         }
@@ -106,8 +108,8 @@ namespace syritia
                 return;
             }
 
-            DB.Cache_AddInspectionDetails(ref dsCache, rtnDetails.ReturnValue);
-            RunOnUiThread(() => BindData(rtnDetails.ReturnValue));
+            // The cache changes on the UI thread, where the screen refresh changes it too.
+            RunOnUiThread(() => { DB.Cache_AddInspectionDetails(ref dsCache, rtnDetails.ReturnValue); BindData(rtnDetails.ReturnValue); });
         }
 
         private void BindData(DataSet ds)
@@ -282,8 +284,8 @@ namespace syritia
             base.OnActivityResult(requestCode, resultCode,data);
             // Request codes 1 and 2 are reserved for plain screen returns. Larger codes are
             // booking ids passed by btnSwitchLine_Click, so a booking id of 1 or 2 only refreshes
-            // the screen.
-            if (requestCode >2)
+            // the screen. A cancelled off-job screen only refreshes the screen too.
+            if (requestCode >2 && resultCode == Android.App.Result.Ok)
             {
                 ActClockingOnJob activity2 = new ActClockingOnJob();
                 Intent intent2 = new Intent(this, activity2.Class);
@@ -293,6 +295,11 @@ namespace syritia
                 if (rtDetails.Status == DBShared.StatusType.Failed)
                 {
                     textViewError.Text = rtDetails.ErrorMessage;
+                    return;
+                }
+                if (rtDetails.ReturnValue.Rows.Count == 0)
+                {
+                    textViewError.SetText(Resource.String.searchbook_bookingnotfound);
                     return;
                 }
 
@@ -339,9 +346,8 @@ namespace syritia
                 DateTime ServerTime = drDateTime.ReturnValue;
                 textViewError.Text = "";
 
-                // A TimeSpan built from DateTime ticks counts milliseconds from year 1, not from
-                // the Unix epoch that SystemClock.SetCurrentTimeMillis expects.
-                TimeSpan timeSpan = new TimeSpan(ServerTime.Ticks);
+                // SystemClock.SetCurrentTimeMillis expects milliseconds since the Unix epoch (UTC).
+                TimeSpan timeSpan = ServerTime.ToUniversalTime() - new DateTime(1970, 1, 1);
                 SystemClock.SetCurrentTimeMillis((long)timeSpan.TotalMilliseconds);
 
                 DBShared.ReturnDataSet rtnUser = DB.GetInspectionUserAccount(DealerCode, EmpNo);

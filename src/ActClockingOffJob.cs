@@ -127,6 +127,7 @@ namespace syritia
 				return;
 			}
 
+            SetResult(Result.Ok);
             Finish();
 		}
 

@@ -87,7 +87,8 @@ namespace syritia
 		/// </summary>
 		void btnClockOn_Click(object sender, EventArgs e)
 		{
-			if (editTargetTime.Text == "")
+			decimal targetTime;
+			if (editTargetTime.Text == "" || !Decimal.TryParse(editTargetTime.Text, out targetTime))
 			{
 				textViewError.SetText(Resource.String.string_target_error);
 		        return;
@@ -105,14 +106,12 @@ namespace syritia
 		        return;
 			}
 
-            // Convert.ToDecimal throws on text that is not numeric; only empty text is checked
-            // above.
-            if (ExceededMaximumTargetHours(Convert.ToDecimal(editTargetTime.Text)))
+            if (ExceededMaximumTargetHours(targetTime))
                 return;
 			
 			// The work type is sent as the code looked up from the selected description. The sale
 			// type is sent as the description text itself.
-			DBShared.ReturnDataString result = DB.Clocking_ClockOn(DealerCode, EmpNo, Convert.ToInt32(DB.Cache_TableField(dsCache, "Bookings", "Booking")), Convert.ToDecimal(editTargetTime.Text), DB.Cache_WorkTypeCode(dsCache, spinnerWorkType.SelectedItem.ToString()), DB.Cache_TableField(dsCache, "Bookings", "RegNo"), spinnerSaleType.SelectedItem.ToString(), drLabourLine);
+			DBShared.ReturnDataString result = DB.Clocking_ClockOn(DealerCode, EmpNo, Convert.ToInt32(DB.Cache_TableField(dsCache, "Bookings", "Booking")), targetTime, DB.Cache_WorkTypeCode(dsCache, spinnerWorkType.SelectedItem.ToString()), DB.Cache_TableField(dsCache, "Bookings", "RegNo"), spinnerSaleType.SelectedItem.ToString(), drLabourLine);
 			if (result.Status == DBShared.StatusType.Failed)
 			{
 				textViewError.Text = result.ErrorMessage;
@@ -208,9 +207,9 @@ namespace syritia
 			// Select to match it.
 			DataRow[] dra = dtLabour.Select("TheLine=" + btnObj.Tag.ToString());
 			drLabourLine = dra[0];
-			// The && binds before ?:, so the value is 0 only when the setting is on and Allowed is
-			// null. Otherwise a null Allowed throws and is shown in the error dialog.
-			decimal timeToEdit = ClockingCache.SetTargetTimeToAllowed() && drLabourLine["Allowed"] == DBNull.Value ? 0 : Convert.ToDecimal(drLabourLine["Allowed"]);
+			// The target starts at Allowed only when the setting is on and Allowed is set;
+			// otherwise it starts at 0.
+			decimal timeToEdit = ClockingCache.SetTargetTimeToAllowed() && drLabourLine["Allowed"] != DBNull.Value ? Convert.ToDecimal(drLabourLine["Allowed"]) : 0;
 			// A positive LastAllowed from an earlier clocking takes priority over Allowed.
 			if (Convert.ToDecimal(drLabourLine["LastAllowed"]) > 0) { timeToEdit = Convert.ToDecimal(drLabourLine["LastAllowed"]); }
 

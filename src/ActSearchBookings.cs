@@ -91,8 +91,9 @@ namespace syritia
 			
 			if(radBooking.Checked)
 			{
-				//empty field?
-				if(editBooking.Text == "")
+				//empty field, or no booking number?
+				int booking;
+				if(editBooking.Text == "" || !Int32.TryParse(editBooking.Text, out booking))
 				{
 					textViewError.SetText(Resource.String.searchbook_enterbooking);
 					//hide progress bar

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -35,6 +36,8 @@ namespace syritia.Tests
 				h.Do("tap btnVHC");
 				Assert.Equal("editBooking takes digits only: \"abc\" refused", h.Run("type editBooking abc"));
 				h.Do("tap btnSearch");
+				Assert.Equal("Please enter a booking number.", h.Text("textViewError").Trim());
+				h.Do("type editBooking 99999999999", "tap btnSearch");
 				Assert.Equal("Please enter a booking number.", h.Text("textViewError").Trim());
 				h.Do("type editBooking 5003", "tap btnSearch", "wait PR05ALN");
 				h.Do("check radRegNo", "tap btnSearch");
@@ -105,7 +108,11 @@ namespace syritia.Tests
 				Dashboard(h);
 				h.Do("tap btnStartWork");
 				PickLine(h, "5001", "SERV");
-				h.Do("tap buttonClockOn", "wait ActClockingMainMenu", "tap btnSwitchLine");
+				// Back on the off-job screen keeps the job: the dashboard, not the labour lines.
+				h.Do("tap buttonClockOn", "wait ActClockingMainMenu", "tap btnSwitchLine", "back");
+				Assert.StartsWith("ActClockingMainMenu", h.Run("screen"));
+				Assert.Equal("ALLOCATED", h.Text("textViewStatus").Trim());
+				h.Do("tap btnSwitchLine");
 				Assert.Equal("1.50", h.Text("editSoldHours").Trim());
 				Assert.Contains("spinnerStatus Spinner \"No Change\"", h.Run("screen"));
 				h.Do("type editTechNotes pads next", "tap buttonClockOff", "wait ActClockingOnJob", "tap BRK", "pick spinnerSaleType Warranty", "tap buttonClockOn", "wait ActClockingMainMenu");
@@ -122,6 +129,8 @@ namespace syritia.Tests
 				Assert.Equal("The current booking was not found.", h.Text("textViewError").Trim());
 				h.Do("tap btnRefresh");
 				PickLine(h, "6001", "SERV");
+				// South Motors does not set the target time to the allowed hours.
+				Assert.Equal("0", h.Text("editTargetTime").Trim());
 				h.Do("tap buttonClockOn", "wait ActClockingMainMenu", "tap btnSwitchLine", "wait ActClockingOnJob");
 				Assert.Contains("6001", h.Run("screen"));
 			}
@@ -130,7 +139,12 @@ namespace syritia.Tests
 		[Fact]
 		public void J11_HistoryListsTodaysEventsAndNoneForARangeWithout()
 		{
+			// A culture whose week starts on tomorrow's weekday: today is the last day of this week.
+			var culture = (CultureInfo)CultureInfo.CurrentCulture.Clone();
+			culture.DateTimeFormat.FirstDayOfWeek = (DayOfWeek)(((int)DateTime.Today.DayOfWeek + 1) % 7);
+			CultureInfo.DefaultThreadCurrentCulture = culture;
 			using (var h = new Harness())
+			try
 			{
 				Dashboard(h);
 				h.Do("tap btnStartWork", "pick spinnerNonProdType Training", "tap btnUpdateNonProd", "tap btnStartWork", "tap btnHistory");
@@ -147,7 +161,13 @@ namespace syritia.Tests
 				Assert.Equal(today, h.Text("btnStartDate").Trim());
 				Assert.Equal(today, h.Text("btnEndDate").Trim());
 				Assert.Equal(7, Regex.Matches(h.Run("screen"), "TableRow").Count);
+				h.Do("tap btnThisWeek");
+				Assert.Equal(DateTime.Today.AddDays(-6).ToString("d"), h.Text("btnStartDate").Trim());
+				Assert.Equal(7, Regex.Matches(h.Run("screen"), "TableRow").Count);
+				h.Do("tap btnLastWeek");
+				Assert.Equal(DateTime.Today.AddDays(-13).ToString("d"), h.Text("btnStartDate").Trim());
 			}
+			finally { CultureInfo.DefaultThreadCurrentCulture = null; }
 		}
 
 		[Fact]
@@ -160,6 +180,8 @@ namespace syritia.Tests
 				PickLine(h, "5001", "BRK");
 				Assert.Equal("editTargetTime takes digits and one decimal point: \"1.5h\" refused", h.Run("type editTargetTime 1.5h"));
 				h.Do("type editTargetTime", "tap buttonClockOn");
+				Assert.Equal("Please enter a target time.", h.Text("textViewError").Trim());
+				h.Do("type editTargetTime .", "tap buttonClockOn");
 				Assert.Equal("Please enter a target time.", h.Text("textViewError").Trim());
 				h.Do("type editTargetTime 10.01", "pick spinnerSaleType Please select", "tap buttonClockOn");
 				Assert.Equal("Please select a sale type.", h.Text("textViewError").Trim());
