@@ -27,7 +27,7 @@ namespace syritia
 		private PointF _StartPt = new PointF();
 		private PointF _EndPt = new PointF();
 
-		public PaintView(Context context, IAttributeSet attrs) : base(context)
+		public PaintView(Context context, IAttributeSet attrs) : base(context, attrs)
 		{
 			Initialize();
 		}

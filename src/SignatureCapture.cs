@@ -24,7 +24,7 @@ namespace syritia
         }
 
         public SignatureCapture(Context context, IAttributeSet attrs)
-            : base(context)
+            : base(context, attrs)
         {
         }
 

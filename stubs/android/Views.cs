@@ -34,6 +34,8 @@ namespace Android.Views
 		internal string Background;
 
 		public View(Context context) { Context = context; }
+		// As on Android, a view declared in a layout takes its attributes (id, text, background, ...) here.
+		public View(Context context, IAttributeSet attrs) : this(context) { (attrs as LayoutInflater.AttributeSet)?.Apply(this); }
 		public Context Context { get; }
 		public Resources Resources => Context.Resources;
 		public int Id { get; set; } = -1;
@@ -157,51 +159,59 @@ namespace Android.Views
 
 		View Create(XmlElement e, string layout)
 		{
-			var attrs = new AttributeSet(e);
+			var attrs = new AttributeSet(e, layout, context);
 			View v;
 			if (e.LocalName.Contains('.'))
 			{
 				var t = Host.AppAssembly.GetType(e.LocalName) ?? throw new InvalidOperationException("InflateException: layout/" + layout + ": Error inflating class " + e.LocalName);
 				var ctor = t.GetConstructor(new[] { typeof(Context), typeof(IAttributeSet) }) ?? throw new InvalidOperationException("InflateException: layout/" + layout + ": " + e.LocalName + " has no (Context, IAttributeSet) constructor");
+				// The app's own view gets its attributes only through the View(Context, IAttributeSet) constructor.
 				v = (View)ctor.Invoke(new object[] { context, attrs });
 			}
 			else if (builtIn.TryGetValue(e.LocalName, out var t))
-				v = (View)Activator.CreateInstance(t, context);
+				attrs.Apply(v = (View)Activator.CreateInstance(t, context));
 			else
 				throw new InvalidOperationException("InflateException: layout/" + layout + ": Error inflating class " + e.LocalName);
 
-			string A(string n) => e.HasAttribute(n, AndroidNs) ? e.GetAttribute(n, AndroidNs) : null;
-			string Ref(string value, string prefix) => value != null && value.StartsWith(prefix) ? value.Substring(prefix.Length) : null;
-			var id = Ref(A("id"), "@+id/") ?? Ref(A("id"), "@id/");
-			if (id != null)
-			{
-				v.Id = Host.Id("Id", id);
-				if (v.Id == 0) throw new InvalidOperationException("InflateException: layout/" + layout + ": no Resource.Id." + id);
-			}
-			var text = A("text");
-			if (text != null && v is TextView tv)
-			{
-				var s = Ref(text, "@string/");
-				if (s != null && Host.Id("String", s) == 0) throw new InvalidOperationException("InflateException: layout/" + layout + ": no Resource.String." + s);
-				tv.Text = s != null ? context.GetString(Host.Id("String", s)) : Host.Unescape(text);
-			}
-			if (v is EditText et) et.InputType = A("inputType");
-			if (A("tag") != null) v.Tag = A("tag");
-			if (A("visibility") != null) v.Visibility = (ViewStates)Enum.Parse(typeof(ViewStates), A("visibility"), true);
-			if (A("enabled") == "false") v.Enabled = false;
-			if (A("checked") == "true" && v is CompoundButton cb) cb.Checked = true;
-			if (Ref(A("background"), "@drawable/") is string bg) v.Background = bg;
-			if (Ref(A("src"), "@drawable/") is string src && v is ImageView iv) iv.Image = src;
 			if (v is ViewGroup g)
 				foreach (var c in e.ChildNodes.OfType<XmlElement>())
 					g.AddView(Create(c, layout), new ViewGroup.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent));
 			return v;
 		}
 
-		sealed class AttributeSet : Java.Lang.Object, IAttributeSet
+		internal sealed class AttributeSet : Java.Lang.Object, IAttributeSet
 		{
 			internal readonly XmlElement Element;
-			internal AttributeSet(XmlElement e) { Element = e; }
+			readonly string layout;
+			readonly Context context;
+			internal AttributeSet(XmlElement e, string layout, Context context) { Element = e; this.layout = layout; this.context = context; }
+
+			internal void Apply(View v)
+			{
+				var e = Element;
+				string A(string n) => e.HasAttribute(n, AndroidNs) ? e.GetAttribute(n, AndroidNs) : null;
+				string Ref(string value, string prefix) => value != null && value.StartsWith(prefix) ? value.Substring(prefix.Length) : null;
+				var id = Ref(A("id"), "@+id/") ?? Ref(A("id"), "@id/");
+				if (id != null)
+				{
+					v.Id = Host.Id("Id", id);
+					if (v.Id == 0) throw new InvalidOperationException("InflateException: layout/" + layout + ": no Resource.Id." + id);
+				}
+				var text = A("text");
+				if (text != null && v is TextView tv)
+				{
+					var s = Ref(text, "@string/");
+					if (s != null && Host.Id("String", s) == 0) throw new InvalidOperationException("InflateException: layout/" + layout + ": no Resource.String." + s);
+					tv.Text = s != null ? context.GetString(Host.Id("String", s)) : Host.Unescape(text);
+				}
+				if (v is EditText et) et.InputType = A("inputType");
+				if (A("tag") != null) v.Tag = A("tag");
+				if (A("visibility") != null) v.Visibility = (ViewStates)Enum.Parse(typeof(ViewStates), A("visibility"), true);
+				if (A("enabled") == "false") v.Enabled = false;
+				if (A("checked") == "true" && v is CompoundButton cb) cb.Checked = true;
+				if (Ref(A("background"), "@drawable/") is string bg) v.Background = bg;
+				if (Ref(A("src"), "@drawable/") is string src && v is ImageView iv) iv.Image = src;
+			}
 		}
 	}
 

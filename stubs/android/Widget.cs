@@ -6,6 +6,7 @@ using Android.App;
 using Android.Content;
 using Android.Graphics;
 using Android.Views;
+using Android.Util;
 
 namespace Android.Widget
 {
@@ -91,6 +92,7 @@ namespace Android.Widget
 	{
 		internal string Image;
 		public ImageView(Context context) : base(context) { }
+		public ImageView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 		public void SetImageBitmap(Bitmap bm) => Image = bm == null ? null : "bitmap " + bm.Width + "x" + bm.Height;
 		public void SetImageResource(int resId) => Image = Host.Name("Drawable", resId);
 	}
