@@ -58,6 +58,8 @@ namespace syritia
 			_Bmp = bm;
 			_OrigHeight = bm.Height;
 			_OrigWidth = bm.Width;
+			// Measured again, the new bitmap is scaled to the view, shown, and given the canvas.
+			RequestLayout();
 			Invalidate();
 		}
 
@@ -96,9 +98,10 @@ namespace syritia
 			base.OnMeasure(wSpec, hSpec);
 			var w = MeasureSpec.GetSize(wSpec);
 			var h = MeasureSpec.GetSize(hSpec);
-			// Rescales the bitmap to the measured size on every measure pass, so repeated passes
-			// compound scaling loss.
-			_Bmp = Bitmap.CreateScaledBitmap(_Bmp, w, h, false);
+			// Rescales the bitmap only to a new measured size; a pass at its size or at a zero size
+			// keeps it as it is.
+			if (w > 0 && h > 0 && (w != _Bmp.Width || h != _Bmp.Height))
+				_Bmp = Bitmap.CreateScaledBitmap(_Bmp, w, h, false);
 			_Canvas = new Canvas(_Bmp);
 			SetImageBitmap(_Bmp);
 

@@ -67,6 +67,7 @@ namespace Android.Views
 		public void SetBackgroundDrawable(Drawable d) => Background = d?.ToString();
 		public void SetPadding(int left, int top, int right, int bottom) { }
 		public void Invalidate() { }
+		public void RequestLayout() => LaidOut = false;   // measured again in the next layout pass
 
 		public virtual bool OnTouchEvent(MotionEvent e)
 		{
