@@ -77,7 +77,7 @@ namespace syritia
                     }
                     catch
                     {
-                        row.Delete();
+                        // the row stays queued as it was, so the next pass tries it again
                     }
                 }
                     

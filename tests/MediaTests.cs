@@ -157,6 +157,40 @@ namespace syritia.Tests
 			}
 		}
 
+		// A pass that cannot open a queued photo keeps it queued. After a restart the queue comes from its backup file
+		// alone, so a dropped row would never be uploaded. Passes are run as the service's loop runs them.
+		[Fact]
+		public void QueuedMediaStaysQueuedWhenAPassFails()
+		{
+			using (var h = new Harness())
+			{
+				h.Start();
+				ToHeader(h);
+				Photo(h, "imageButtonPhoto");
+				h.Do("tap buttonUpload", "wait imageButtonPhoto");
+				var app = (MyApplication)typeof(MyApplication).Assembly.GetType("syritia.DBShared").GetProperty("app").GetValue(null);
+				for (int i = 0; i < 20 && app.getVideoQueue().Tables[0].Rows.Count == 0; i++) Thread.Sleep(250);
+				var photo = Captured(h).Single();
+
+				// The media service is down for a pass: the photo stays queued and goes into the backup file.
+				int media = h.MediaPort;
+				h.MediaPort = Harness.FreePort();
+				h.WriteConfig("127.0.0.1:" + h.RtcPort);
+				new VideoService().DoWork();
+				h.MediaPort = media;
+				h.WriteConfig("127.0.0.1:" + h.RtcPort);
+				h.Device.Quit();
+				h.Start();
+				h.Do("wait edit_txtUser");
+
+				// While the photo is held open for reading elsewhere a pass cannot send it; the next pass does.
+				using (File.Open(photo, FileMode.Open, FileAccess.Read, FileShare.Read)) new VideoService().DoWork();
+				new VideoService().DoWork();
+				Assert.Empty(Captured(h));
+				Assert.Contains("complete=True", File.ReadAllText(Directory.GetFiles(h.MediaStore, "*.txt").Single()));
+			}
+		}
+
 		// UploadVideo against the media stand-in: sizes around one 128 KB chunk, a resumed sequence after a failed chunk, a rejected key.
 		[Fact]
 		public void UploadChunkingRules()
