@@ -108,12 +108,12 @@ namespace syritia
             IntentFilter filter = new IntentFilter(GridStartBroadcastReceiver.UPLOAD_VIDEO);
             filter.AddCategory(Intent.CategoryDefault);
             _receiver = new GridStartBroadcastReceiver();
-            RegisterReceiver(_receiver, filter);
+            RegisterReceiver(_receiver, filter, ReceiverFlags.NotExported);
 
             IntentFilter filterImage = new IntentFilter(GridStartBroadcastReceiver.UPLOAD_IMAGE);
             filterImage.AddCategory(Intent.CategoryDefault);
             _receiverImage = new GridStartBroadcastReceiver();
-            RegisterReceiver(_receiverImage, filterImage);
+            RegisterReceiver(_receiverImage, filterImage, ReceiverFlags.NotExported);
         }
 
         void UnRegisterBroadcastReceiver()

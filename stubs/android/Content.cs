@@ -10,6 +10,8 @@ using Android.Views.InputMethods;
 
 namespace Android.Content
 {
+	[Flags] public enum ReceiverFlags { VisibleToInstantApps = 1, Exported = 2, NotExported = 4 }
+
 	public abstract partial class Context : Java.Lang.Object
 	{
 		public const string InputMethodService = "input_method";
@@ -25,6 +27,8 @@ namespace Android.Content
 		public virtual void StartService(Intent service) => Host.Post(() => Host.StartService(service));
 		public virtual bool StopService(Intent name) => Host.StopService(name.Component, null);
 		public virtual void RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter) { lock (Host.Receivers) Host.Receivers.Add((receiver, filter, this)); }
+		// NotExported keeps other apps' broadcasts out; no other app runs here, so every broadcast comes from this one.
+		public virtual void RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter, ReceiverFlags flags) => RegisterReceiver(receiver, filter);
 		public virtual void UnregisterReceiver(BroadcastReceiver receiver)
 		{
 			lock (Host.Receivers)
