@@ -88,7 +88,7 @@ namespace syritia
             }
 			catch (System.Exception ex)
 			{
-                _ = ex.Message != "";
+                msgBox(ex.Message);
             }
 			// The camera stops previewing after a capture, so the preview is restarted here. This
 			// also runs when saving failed.

@@ -93,6 +93,25 @@ namespace syritia.Tests
 			}
 		}
 
+		// A photo that cannot be saved (the device's Movies/SyriTia is not a folder it can write to) is reported, and the
+		// camera stays open for another try or Back.
+		[Fact]
+		public void PhotoThatCannotBeSavedIsReported()
+		{
+			using (var h = new Harness())
+			{
+				Directory.CreateDirectory(Path.Combine(h.Storage, "Movies"));
+				File.WriteAllText(Path.Combine(h.Storage, "Movies", "SyriTia"), "");
+				h.Start();
+				ToHeader(h);
+				h.Do("tap imageButtonPhoto", "wait button_capture", "tap button_capture", "wait Attention");
+				var s = h.Run("screen");
+				Assert.StartsWith("CameraActivity", s);
+				Assert.Contains("Movies/SyriTia/myPhoto", s);
+				h.Do("press OK", "back", "wait imageButtonPhoto");
+			}
+		}
+
 		[Fact]
 		public void VideoInAppAndByDeviceCameraAppIsPreviewedAndQueued()
 		{
