@@ -67,6 +67,7 @@ namespace syritia
             if (video.IsPlaying == true)
             {
                 video.StopPlayback();
+                video.SetVideoPath(VideoPath);   // stopping releases the player: the video is opened again for the next Play
                 return;
             }
 
