@@ -260,6 +260,11 @@ namespace syritia
             }
             catch (Exception exc)
             {
+                if (!IsRecording && mRecorder != null)
+                {
+                    mRecorder.Release();   // ** a recording that failed to start frees its recorder and takes the camera back
+                    if (mCamera != null) mCamera.Lock();
+                }
                 msgBox(exc.Message);
             }
 
