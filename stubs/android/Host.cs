@@ -69,8 +69,11 @@ namespace Android.App
 		{
 			// The app goes away with the device: its running services are destroyed first.
 			lock (Services) foreach (var s in Services.ToArray()) StopService(s.Key, s.Value);
+			var t = ui;
 			queue?.CompleteAdding();
 			ui = null;
+			// The main thread runs what is still posted (the services' OnDestroy) before another start.
+			if (t != null && t != Thread.CurrentThread) t.Join(10000);
 		}
 
 		static void LoadResources()
