@@ -241,11 +241,17 @@ namespace syritia
                 dr["OutcomeId"] = -1;
                 dr["NewRecord"] = true;
 
+                // The server save comes first, so a failed save leaves the cache and the button
+                // unchanged.
+                DBShared.ReturnDataString rds = DB.SaveInspectionItem(DealerCode, dr);
+                if (rds.Status == DBShared.StatusType.Failed)
+                {
+                    textViewError.Text = rds.ErrorMessage;
+                    return;
+                }
+
                 dsCache.Tables["ISItem"].ImportRow(dr);
                 dsCache.Tables["ISItem"].AcceptChanges();
-                // The cache row is imported before the server save, so a failed save does not stop
-                // the button from showing unchecked.
-                DB.SaveInspectionItem(DealerCode, dr);       
 
                 imgBtn1.Tag = "";
                 imgBtn1.SetBackgroundResource(Resource.Drawable.includeMeno);
@@ -444,8 +450,8 @@ namespace syritia
 
                     BindData(ref sv2, dsCache.Tables["ISItem"].Select("OutcomeId <> -1 AND SectionId=" + sectionId + " AND SubSectionId=" + subSectionId));
 
-                    // btnActiveAddButton is only set by AddItem_Click. After an edit it still
-                    // points at the last add button used, if any.
+                    // btnActiveAddButton is set by AddItem_Click and cleared by btnEdit_Click, so
+                    // only the subsection an item was added from is ticked here.
                     if (btnActiveAddButton != null)
                     {
                         ImageButton imgBtn1 = (ImageButton)((LinearLayout)btnActiveAddButton.Parent).FindViewById<ImageButton>(Resource.Id.imgBtn1);
@@ -453,7 +459,7 @@ namespace syritia
                         {
                             // If the subsection is still unchecked and rows other than OutcomeId 0
                             // exist, the click marks it checked.
-                            if (dsCache.Tables["ISItem"].Select("SectionId=" + dr["SectionId"].ToString() + " AND SubSectionId=" + dr["SubSectionId"].ToString() + " AND OutcomeId <> 0").Length > 0)
+                            if (dsCache.Tables["ISItem"].Select("SectionId=" + sectionId + " AND SubSectionId=" + subSectionId + " AND OutcomeId <> 0").Length > 0)
                             {
                                 imgBtn1.PerformClick();
                             }
@@ -538,6 +544,7 @@ namespace syritia
             object SectionId = v.GetTag(Resource.Id.tag_SectionId);
             object SubSectionId = v.GetTag(Resource.Id.tag_SubSectionId);
             object ItemId = v.GetTag(Resource.Id.tag_PrimaryKey);
+            btnActiveAddButton = null;
 
             ActInspectionItem frmPopup = new ActInspectionItem();
             Intent popupWindow = new Intent(this, frmPopup.Class);

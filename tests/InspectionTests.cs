@@ -141,6 +141,40 @@ namespace syritia.Tests
 		}
 
 		[Fact]
+		public void J13_AnItemTicksOnlyTheSubsectionItWasAddedFrom()
+		{
+			using (var h = new Harness())
+			{
+				Open(h, "North Motors", "5001");
+				Items(h);
+				Add(h, "Coolant");
+				h.Do("pick spinOutcome Coolant level low");
+				Save(h);
+				// An add in the unticked Engine Oil is left with Back; editing, then deleting, the Coolant item leaves Engine Oil unticked.
+				h.Do("tap " + Near(h, "imgBtn1", "Engine Oil"));
+				Add(h, "Engine Oil");
+				h.Do("back", "wait ActInspectionDetails");
+				h.Do("tap " + Near(h, "imageButton2", "Coolant level low", false), "wait btnDelete");
+				Save(h);
+				Assert.Equal("includeMeno", Tick(h, "Engine Oil"));
+				h.Do("tap " + Near(h, "imageButton2", "Coolant level low", false), "wait btnDelete", "tap btnDelete", "wait ActInspectionDetails");
+				Assert.DoesNotContain("Coolant level low", h.Run("screen"));
+				Assert.Equal("includeMeno", Tick(h, "Engine Oil"));
+				Assert.Equal(-1, Item(Server5001(h), 3, 2)["OutcomeId"]);
+				// A brake item saved by the photo button in the unticked Front Brakes, then left with Back, is opened again by
+				// the add button and deleted.
+				h.Do("tap " + Near(h, "imgBtn1", "Front Brakes"));
+				Add(h, "Front Brakes");
+				h.Do("pick spinNSOuter Brake pads 6mm", "tap btnPhoto", "wait button_capture", "back", "wait btnPhoto", "type editDetails  ", "back", "wait ActInspectionDetails");
+				Add(h, "Front Brakes");
+				Assert.Equal("Brake pads 6mm", h.Text("editDetails"));
+				h.Do("tap btnDelete", "wait ActInspectionDetails");
+				Assert.DoesNotContain("Brake pads 6mm", h.Run("screen"));
+				Assert.Empty(Server5001(h).Tables["ISItem"].Select("SectionId=2 AND SubSectionId=1 AND OutcomeId <> -1"));
+			}
+		}
+
+		[Fact]
 		public void J14_StandardTyreAndBrakeItemsAreSavedAndListed()
 		{
 			using (var h = new Harness())
