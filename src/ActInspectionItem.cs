@@ -777,8 +777,8 @@ public class ActInspectionItem : Activity
 
         // A new row comes from DB.NewInspectionItem and is imported into ISItem. It is then looked
         // up again by ItemId so that later edits go to the table's copy rather than the detached
-        // original.
-        if (ItemId == 0)
+        // original. A save tried again after a failed server save finds the rows already there.
+        if (ItemId == 0 && drInspectionItem.Table != dsCache.Tables["ISItem"])
         {
             dsCache.Tables["ISItem"].ImportRow(drInspectionItem);
             DataRow[] drInserted = dsCache.Tables["ISItem"].Select("ItemId=" + drInspectionItem["ItemId"].ToString());
@@ -794,7 +794,7 @@ public class ActInspectionItem : Activity
             }            
         }
 
-		// For linked tyre items, the tyre row is imported again under the item's id before saving.
+		// For linked tyre items, the tyre row is imported under the item's id before saving.
 		if (isFromLinkedItem && drSubSection["Special"].ToString() == "MULTI_OUTCOME")
 		{
 			cacheTyreForLinkedItem(Convert.ToInt32(drInspectionItem["ItemId"]));
@@ -827,7 +827,7 @@ public class ActInspectionItem : Activity
 	
 	/// <summary>
 	/// Throws when the subsection, the tyre row, or the ISTyre table is missing. Only MULTI_OUTCOME
-	/// subsections import a tyre row.
+	/// subsections import a tyre row, and only one that is not in ISTyre yet.
 	/// </summary>
 	private void cacheTyreForLinkedItem(int itemId) 
     {
@@ -840,7 +840,7 @@ public class ActInspectionItem : Activity
         if ((dsCache == null) || (!dsCache.Tables.Contains("ISTyre")))
             throw new NullReferenceException("ActInspectionitem: cacheTyre(): dsCache is null OR does not contains ISTyres table");
 		
-        if (drSubSection["Special"].ToString() == "MULTI_OUTCOME")
+        if (drSubSection["Special"].ToString() == "MULTI_OUTCOME" && drInspectionTyre.Table != dsCache.Tables["ISTyre"])
         {
             dsCache.Tables["ISTyre"].ImportRow(drInspectionTyre);
             DataRow[] drTyre = dsCache.Tables["ISTyre"].Select("ItemId=" + itemId);
@@ -923,9 +923,8 @@ public class ActInspectionItem : Activity
                     drInspectionTyre["Diameter"] = Convert.ToDecimal(spinTyreDiameter.SelectedItem.ToString());
                 }
 
-                // LoadIndexPrompt 2 makes the field required. Otherwise the selected text is still
-                // stored, and if that is the prompt at position 0 the decimal conversion would be
-                // given non-numeric text.
+                // LoadIndexPrompt 2 makes the field required. Otherwise a load index left at the
+                // prompt at position 0 is stored as 0, the unset value.
                 if (Convert.ToInt32(dsCache.Tables["ISInspectionType"].Rows[0]["LoadIndexPrompt"].ToString()) == 2)
                 {
                     // 0 = hide, 1 = soft entry, 2 = hard entry
@@ -935,7 +934,7 @@ public class ActInspectionItem : Activity
                         return(false);
                     }
                 }
-                drInspectionTyre["LoadIndex"] = Convert.ToDecimal(spinTyreLoadIndex.SelectedItem.ToString());
+                drInspectionTyre["LoadIndex"] = spinTyreLoadIndex.SelectedItemPosition == 0 ? 0 : Convert.ToDecimal(spinTyreLoadIndex.SelectedItem.ToString());
 
                 if (spinTyreSpeedRating.SelectedItemPosition == 0)
                 {

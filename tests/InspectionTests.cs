@@ -75,6 +75,12 @@ namespace syritia.Tests
 
 		static string In(int days) { return DateTime.Today.AddDays(days).ToString("dd/MM/yyyy"); }
 
+		// The app's cached inspection (DBShared.app is the app's MyApplication).
+		static DataSet Cache()
+		{
+			return ((MyApplication)typeof(MyApplication).Assembly.GetType("syritia.DBShared").GetProperty("app").GetValue(null)).getCache();
+		}
+
 		[Fact]
 		public void J12_NewInspectionForABookingIsSavedClosedAndThenReadOnly()
 		{
@@ -223,6 +229,28 @@ namespace syritia.Tests
 		}
 
 		[Fact]
+		public void J14_ATyreWithoutLoadIndexIsSavedAndARetriedSaveAddsTheItemOnce()
+		{
+			using (var h = new Harness())
+			{
+				Open(h, "North Motors", "5001");
+				Items(h);
+				// The health check asks for the load index softly: left at the prompt, it is stored as 0.
+				Add(h, "Nearside Front Tyre");
+				h.Do("pick spinTyreManufacturer Michelin", "pick spinTyreWidth 205", "pick spinTyreRatio 55", "pick spinTyreDiameter 16",
+					"pick spinSpeedRating V", "pick spinTyrePressure Pressure correct", "pick spinInner Tread depth 5mm");
+				Save(h);
+				var ds = Server5001(h);
+				Assert.Equal(0m, ds.Tables["ISTyre"].Select("ItemId=" + Item(ds, 1, 1)["ItemId"]).Single()["LoadIndex"]);
+				// With the server gone, a new item saved twice and then left with Back is listed once.
+				h.StopRtc();
+				Add(h, "Battery");
+				h.Do("pick spinOutcome Battery good", "tap btnSave", "tap btnSave", "back", "wait ActInspectionDetails", "rotate");
+				Assert.Single(h.Run("screen").Split('\n').Where(l => l.Contains("TextView \"Battery good\"")));
+			}
+		}
+
+		[Fact]
 		public void J15_LinkedItemsOfThePreviousInspectionAreMappedThenContinue()
 		{
 			using (var h = new Harness())
@@ -238,6 +266,9 @@ namespace syritia.Tests
 				Assert.Equal("Tread depth 3mm", h.Text("editDetails"));
 				Tyre(h, "Pressure correct");
 				h.Do("pick spinInner Tread depth 3mm", "tap btnSave", "wait ActInspectionLinkedItems");
+				// Opened again from the list and saved, the linked tyre item keeps one tyre row in the cache.
+				h.Do("tap " + Near(h, "btnSectionEdit", "Tread depth 3mm", false), "wait txtSubSectionName", "tap btnSave", "wait ActInspectionLinkedItems");
+				Assert.Single(Cache().Tables["ISTyre"].Select("ItemId=" + Cache().Tables["ISItemLinked"].Select("PreviousItemId=4").Single()["ItemId"]));
 				h.Do("tap " + Near(h, "btnSectionEdit", "Brake pads 3mm", false), "pick spinMappSection Brakes", "pick spinMappSubSection Rear Brakes",
 					"tap btnMapSave", "wait spinNSOuter", "pick spinNSOuter Brake pads 3mm", "tap btnSave", "wait ActInspectionLinkedItems");
 				Assert.Contains("btnContinue Button \"Continue\" disabled", h.Run("screen"));
