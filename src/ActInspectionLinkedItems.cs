@@ -248,15 +248,16 @@ namespace syritia
 				}
 
 				drLinkedItem["ItemId"] = _ItemId;
-				// AcceptChanges runs before the server save, so a failed save leaves the mapping
-				// in the cache marked as unchanged.
-				dsCache.Tables["ISItemLinked"].AcceptChanges();
 				DBShared.ReturnDataString ret = DB.SaveInspectionLinkedItem(DealerCode, drLinkedItem);
+				// A failed save takes the mapping and item id back out of the cache, as the server
+				// never got them.
 				if (ret.Status == DBShared.StatusType.Failed)
 				{
+					drLinkedItem.RejectChanges();
 					textViewError.Text = ret.ErrorMessage;
 					return;
 				}
+				dsCache.Tables["ISItemLinked"].AcceptChanges();
 
 				drNewItem["RAG"] = Convert.ToInt32(drLinkedItem["RAG"].ToString());
 				drNewItem["Details"] = drLinkedItem["Details"].ToString();
@@ -305,13 +306,14 @@ namespace syritia
 			// that item directly.
 			linkedItem["ItemId"] = Convert.ToInt32(newItem["ItemId"].ToString());
 
-			dsCache.Tables["ISItemLinked"].AcceptChanges();
 			DBShared.ReturnDataString ret = DB.SaveInspectionLinkedItem(DealerCode, linkedItem);
 			if (ret.Status == DBShared.StatusType.Failed)
 			{
+				linkedItem.RejectChanges();
 				textViewError.Text = ret.ErrorMessage;
 				return;
 			}
+			dsCache.Tables["ISItemLinked"].AcceptChanges();
 
 			newItem["RAG"] = Convert.ToInt32(linkedItem["RAG"].ToString());
 			newItem["Details"] = linkedItem["Details"].ToString();

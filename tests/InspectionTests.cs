@@ -295,6 +295,31 @@ namespace syritia.Tests
 				Items(h, next: "ActInspectionLinkedItems");
 				h.Do("tap " + Near(h, "btnSectionEdit", "Oil level low", false), "wait spinOutcome", "pick spinOutcome Oil level correct", "tap btnSave", "wait ActInspectionLinkedItems");
 				Assert.Equal("Engine Oil", Item(Server(h, "D01", 5004, "XY34ZZZ"), 3, 2)["SubSectionDetails"]);
+				// With the server gone, a linked item whose save failed is not taken for saved: tapped again, it is saved again.
+				h.StopRtc();
+				h.Do("tap " + Near(h, "btnSectionEdit", "Bulb failed", false));
+				Assert.StartsWith("SaveInspectionLinkedItem:", h.Text("tvError"));
+				h.Do("rotate");
+				h.Do("tap " + Near(h, "btnSectionEdit", "Bulb failed", false));
+				Assert.StartsWith("ActInspectionLinkedItems", h.Run("screen"));
+				Assert.StartsWith("SaveInspectionLinkedItem:", h.Text("tvError"));
+			}
+		}
+
+		[Fact]
+		public void J15_AMappingTheServerDidNotSaveIsAskedForAgain()
+		{
+			using (var h = new Harness())
+			{
+				Open(h, "North Motors", "5002");
+				Items(h, next: "ActInspectionLinkedItems");
+				h.StopRtc();
+				h.Do("tap " + Near(h, "btnSectionEdit", "Rear bumper cracked", false), "pick spinMappSection Exterior", "pick spinMappSubSection Lights", "tap btnMapSave");
+				Assert.StartsWith("SaveInspectionLinkedItem:", h.Text("tvError"));
+				h.Do("rotate");
+				Assert.Contains("btnContinue Button \"Continue\" disabled", h.Run("screen"));
+				h.Do("tap " + Near(h, "btnSectionEdit", "Rear bumper cracked", false));
+				Assert.Equal("Panels and Bumpers", h.Text("lblMappSubSectionId"));
 			}
 		}
 
