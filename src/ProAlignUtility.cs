@@ -122,7 +122,7 @@ namespace syritia
 
 			if (proAlignRows.Length > 0)
 			{
-				outcome = GetValidTreadDepthOutcomeRow(inspection, typeId, sectionId, subsectionId, System.Convert.ToInt32(proAlignRows[0]["Value"]));
+				outcome = GetValidTreadDepthOutcomeRow(inspection, typeId, sectionId, subsectionId, System.Convert.ToDecimal(proAlignRows[0]["Value"]));
 
 				if (outcome != null)
 				{

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -74,6 +75,19 @@ namespace syritia.Tests
 		}
 
 		static string In(int days) { return DateTime.Today.AddDays(days).ToString("dd/MM/yyyy"); }
+
+		// A copy of the RTC stand-in whose inspection data edit changes first.
+		static string Rtc(Action<DataSet> edit)
+		{
+			return Harness.CopyRtc(d =>
+			{
+				var ds = new DataSet();
+				var f = Path.Combine(d, "inspection.xml");
+				ds.ReadXml(f, XmlReadMode.ReadSchema);
+				edit(ds);
+				ds.WriteXml(f, XmlWriteMode.WriteSchema);
+			});
+		}
 
 		// The app's cached inspection (DBShared.app is the app's MyApplication).
 		static DataSet Cache()
@@ -346,6 +360,24 @@ namespace syritia.Tests
 				Items(h);
 				Assert.Equal(6, h.Run("screen").Split('\n').Count(l => l.Contains("imageButton2")));
 				Assert.Equal(6, Server(h, "D01", 5003, "PR05ALN").Tables["ISItem"].Rows.Count);
+			}
+		}
+
+		[Fact]
+		public void J17_ProAlignTreadReadingsTakeTheNearestOutcomeUnrounded()
+		{
+			// Nearside front: the lowest outcome but one stands for 1.6mm, and the inside reading of 2.4mm is nearer 3mm.
+			var rtc = Rtc(ds =>
+			{
+				ds.Tables["ISOutcome"].Select("OutcomeId=12").Single()["ShortName"] = "1.6";
+				ds.Tables["ProAlignData"].Select("Id=7").Single()["Value"] = 2.4m;
+			});
+			using (var h = new Harness(rtc))
+			{
+				Open(h, "North Motors", "5003");
+				Items(h);
+				var tyre = Item(Server(h, "D01", 5003, "PR05ALN"), 1, 1);
+				Assert.Equal(new object[] { 13, 13 }, new[] { tyre["OutcomeId"], tyre["InnerId"] });
 			}
 		}
 
