@@ -641,7 +641,8 @@ namespace syritia
         /// <summary>
         /// The close order matters. Mandatory checks run first. Outcome tracking may add an item,
         /// and the defaults loop then runs over all flagged items. SetWorkIdentified runs last so
-        /// that it sees the labour and parts just added.
+        /// that it sees the labour and parts just added. Loading an inspection drops ISLabour from
+        /// the cache, so ISLabour there means an earlier close whose save failed has added them.
         /// </summary>
         private void DiagAnswerYes(object sender, EventArgs e)
         {
@@ -668,8 +669,11 @@ namespace syritia
 
             drInspectionHeader["Tech"] = EmpNo;
 
-            AddOutcomeTracking();
-            AddDefaultPartsAndLabour();
+            if (!dsCache.Tables.Contains("ISLabour"))
+            {
+                AddOutcomeTracking();
+                AddDefaultPartsAndLabour();
+            }
 
             SetWorkIdentified();
 
@@ -921,6 +925,7 @@ namespace syritia
 
                 if (Convert.ToInt32(drItem["OutcomeId"]) > 0)
                 {
+                    LabourId = 0;
 
                     DataRow[] drLabourDefault = dsCache.Tables["ISLabourDefault"].Select(string.Format("TypeId={0} AND SectionId={1} AND SubSectionId={2} AND OutcomeId={3}",
                                                 drISHeader["TypeId"].ToString(),
@@ -934,9 +939,8 @@ namespace syritia
                         DataRow drLab = DB.NewInspectionLabour(ref dsCache, Convert.ToInt32(drISHeader["Id"].ToString()),
                                                                 Convert.ToInt32(drItem["ItemId"].ToString()), drLabourDefault[0]);
 
-                        // LabourId keeps the last labour added, so parts for an item without
-                        // default labour are tied to the labour of an earlier item, or to 0 if no
-                        // labour has been added yet.
+                        // Parts of this item are tied to its default labour; without one
+                        // they keep LabourId 0.
                         LabourId = Convert.ToInt32(drLab["LabourId"].ToString());
 
                         dsCache.Tables["ISLabour"].ImportRow(drLab);

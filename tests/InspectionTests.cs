@@ -135,6 +135,28 @@ namespace syritia.Tests
 		}
 
 		[Fact]
+		public void J12_ACloseTriedAgainAfterAFailedSaveAddsDefaultLabourAndPartsOnce()
+		{
+			// The server refuses the close: the default labour's repair code is longer than it keeps.
+			var rtc = Rtc(ds => ds.Tables["ISLabour"].Columns["RepairCode"].MaxLength = 4);
+			using (var h = new Harness(rtc))
+			{
+				Open(h, "North Motors", "5001");
+				Items(h);
+				Add(h, "Battery");
+				h.Do("pick spinOutcome Battery failed");
+				Save(h);
+				h.Do("back", "tap btnSaveInspection", "press Yes");
+				var error = h.Text("textViewError");
+				Assert.StartsWith("SaveInspection:", error);
+				h.Do("tap btnSaveInspection", "press Yes");
+				Assert.Equal(error, h.Text("textViewError"));
+				Assert.Single(Cache().Tables["ISLabour"].Rows);
+				Assert.Single(Cache().Tables["ISPart"].Rows);
+			}
+		}
+
+		[Fact]
 		public void J13_SectionsTickAndUntickSubsectionsAndCollapse()
 		{
 			using (var h = new Harness())
