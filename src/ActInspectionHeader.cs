@@ -38,6 +38,7 @@ namespace syritia
         private ProgressBar progressBar;
 
         private DBShared DB = new DBShared();
+        private readonly object cacheLock = new object();
 
         private const int RESULT_VIDEO_PREVIEW = 101;
         private const int RESULT_VIDEO_UPLOAD = 102;
@@ -49,12 +50,13 @@ namespace syritia
 
         /// <summary>
         /// The cache is persisted whenever the screen leaves the foreground, and reloaded in
-        /// OnResume, because child screens edit the same stored cache.
+        /// OnResume, because child screens edit the same stored cache. The save waits while
+        /// background loading still works on the cache.
         /// </summary>
         protected override void OnPause()
         {
             base.OnPause();
-            DB.SaveCache(dsCache);
+            lock (cacheLock) DB.SaveCache(dsCache);
         }
 
         protected override void OnResume()
@@ -136,7 +138,7 @@ namespace syritia
 
                 progressBar.Visibility = ViewStates.Visible;
 
-                ThreadPool.QueueUserWorkItem(o => LoadDataOnThread());
+                ThreadPool.QueueUserWorkItem(o => { lock (cacheLock) LoadDataOnThread(); });
                 FillSpinner(ref spinnerJobType, dsCache.Tables["ISWorkType"],
                             "Description", "Id", DB.Cache_TableField(dsCache, "ISHeader", "hcType"));
             }
@@ -331,8 +333,8 @@ namespace syritia
 
 
         /// <summary>
-        /// This runs on a thread-pool thread. It mutates dsCache while the UI thread may also reach
-        /// it through OnPause and OnResume, and every view change goes through RunOnUiThread. On
+        /// This runs on a thread-pool thread, holding cacheLock so that OnPause does not save dsCache
+        /// while it is being changed here, and every view change goes through RunOnUiThread. On
         /// failure it returns early, so BindData never runs, the progress bar stays visible and the
         /// buttons stay disabled.
         /// </summary>
