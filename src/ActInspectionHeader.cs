@@ -64,6 +64,16 @@ namespace syritia
             base.OnResume();
             dsCache = DB.GetCache();
         }
+
+        /// <summary>
+        /// The file the device camera app records to is kept, so the result can still reach it
+        /// when the screen is created again while that app is open.
+        /// </summary>
+        protected override void OnSaveInstanceState(Bundle outState)
+        {
+            base.OnSaveInstanceState(outState);
+            if (_file != null) outState.PutString("CameraFile", _file.AbsolutePath);
+        }
         
 
         protected override void OnCreate(Bundle bundle)
@@ -71,6 +81,8 @@ namespace syritia
             base.OnCreate(bundle);
 
             SetContentView(Resource.Layout.ActInspectionHeader);
+
+            if (bundle != null && bundle.GetString("CameraFile", null) != null) _file = new File(bundle.GetString("CameraFile", null));
 
             dsCache = DB.GetCache();
 

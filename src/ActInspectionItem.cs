@@ -121,12 +121,24 @@ public class ActInspectionItem : Activity
         spinMax.ItemSelected += new EventHandler<AdapterView.ItemSelectedEventArgs>(spinMin_ItemSelected);
 
     }
+
+    /// <summary>
+    /// The file the device camera app records to is kept, so the result can still reach it when
+    /// the screen is created again while that app is open.
+    /// </summary>
+    protected override void OnSaveInstanceState(Bundle outState)
+    {
+        base.OnSaveInstanceState(outState);
+        if (_file != null) outState.PutString("CameraFile", _file.AbsolutePath);
+    }
 	
     protected override void OnCreate(Bundle bundle)
     {
         base.OnCreate(bundle);
 
         SetContentView(Resource.Layout.inspection_item);
+
+        if (bundle != null && bundle.GetString("CameraFile", null) != null) _file = new File(bundle.GetString("CameraFile", null));
 
         // Load Inspection Data
         dsCache = DB.GetCache();
@@ -639,7 +651,8 @@ public class ActInspectionItem : Activity
                         i.PutExtra("InspectionID", DB.Cache_TableField(dsCache, "ISHeader", "Id"));
                         i.PutExtra("ItemID", ItemId.ToString());
                         i.PutExtra("SiteName", DB.Cache_TableField(dsCache, "Site", "SiteName"));
-                        // _file is set only in btnVideo_Click before the device camera starts.
+                        // _file is set in btnVideo_Click before the device camera starts, and kept
+                        // across a recreation by OnSaveInstanceState.
                         i.PutExtra("FileName", _file.AbsolutePath);
                         i.PutExtra("DealerCode", DB.Cache_TableField(dsCache, "Users", "Dealer"));
                         i.PutExtra("DealerName", DB.Cache_TableField(dsCache, "Dealers", "Name"));
