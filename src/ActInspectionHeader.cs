@@ -695,6 +695,9 @@ namespace syritia
 
             if (rtnSave.Status == DBShared.StatusType.Failed)
             {
+                // The cached header is left open, as the server still has it, so the close can be
+                // tried again.
+                drInspectionHeader.RejectChanges();
                 textViewError.Text = rtnSave.ErrorMessage;
             }
             else

@@ -135,7 +135,7 @@ namespace syritia.Tests
 		}
 
 		[Fact]
-		public void J12_ACloseTriedAgainAfterAFailedSaveAddsDefaultLabourAndPartsOnce()
+		public void J12_ACloseThatFailedToSaveCanBeTriedAgainAndAddsDefaultLabourAndPartsOnce()
 		{
 			// The server refuses the close: the default labour's repair code is longer than it keeps.
 			var rtc = Rtc(ds => ds.Tables["ISLabour"].Columns["RepairCode"].MaxLength = 4);
@@ -149,6 +149,9 @@ namespace syritia.Tests
 				h.Do("back", "tap btnSaveInspection", "press Yes");
 				var error = h.Text("textViewError");
 				Assert.StartsWith("SaveInspection:", error);
+				// Turned, the header is still open for input.
+				h.Do("rotate");
+				Loaded(h);
 				h.Do("tap btnSaveInspection", "press Yes");
 				Assert.Equal(error, h.Text("textViewError"));
 				Assert.Single(Cache().Tables["ISLabour"].Rows);
