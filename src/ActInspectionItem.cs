@@ -525,7 +525,7 @@ public class ActInspectionItem : Activity
     }
     /// <summary>
     /// Deleting is refused while a linked item references this one, or when a mandatory subsection
-    /// would drop below two live entries that have an outcome. The server delete runs first, and
+    /// has fewer than two live entries that have an outcome, so that one always stays. The server delete runs first, and
     /// the cache row is marked Deleted only after it succeeds.
     /// </summary>
     private void btnDelete_Click(object sender, EventArgs e)
