@@ -54,6 +54,9 @@ namespace syritia.Tests
 
 		public string Run(string command) { return Device.Run(command); }
 
+		// The running app's MyApplication (DBShared.app; DBShared is internal to the app).
+		public static MyApplication App { get { return (MyApplication)typeof(MyApplication).Assembly.GetType("syritia.DBShared").GetProperty("app").GetValue(null); } }
+
 		public string Wait(string text) { return Run("wait " + text); }
 
 		// Runs each command; any output (an error, a timeout, an app exception) fails the test.

@@ -89,10 +89,10 @@ namespace syritia.Tests
 			});
 		}
 
-		// The app's cached inspection (DBShared.app is the app's MyApplication).
+		// The app's cached inspection.
 		static DataSet Cache()
 		{
-			return ((MyApplication)typeof(MyApplication).Assembly.GetType("syritia.DBShared").GetProperty("app").GetValue(null)).getCache();
+			return Harness.App.getCache();
 		}
 
 		[Fact]

@@ -187,7 +187,7 @@ namespace syritia.Tests
 				ToHeader(h);
 				Photo(h, "imageButtonPhoto");
 				h.Do("tap buttonUpload", "wait imageButtonPhoto");
-				var app = (MyApplication)typeof(MyApplication).Assembly.GetType("syritia.DBShared").GetProperty("app").GetValue(null);
+				var app = Harness.App;
 				for (int i = 0; i < 20 && app.getVideoQueue().Tables[0].Rows.Count == 0; i++) Thread.Sleep(250);
 				var photo = Captured(h).Single();
 

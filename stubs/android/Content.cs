@@ -10,7 +10,7 @@ using Android.Views.InputMethods;
 
 namespace Android.Content
 {
-	[Flags] public enum ReceiverFlags { VisibleToInstantApps = 1, Exported = 2, NotExported = 4 }
+	[Flags] public enum ReceiverFlags { NotExported = 4 }
 
 	public abstract partial class Context : Java.Lang.Object
 	{
