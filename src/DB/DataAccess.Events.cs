@@ -753,5 +753,187 @@ namespace syritia.DB {
         public event GetStoredProceduresCompletedEventHandler GetStoredProceduresCompleted;
         
         public event GetSiteInfoCompletedEventHandler GetSiteInfoCompleted;
+        
+        public event GetReportDefinitionParametersCompletedEventHandler GetReportDefinitionParametersCompleted;
+        
+        public event GetReportDefinitionsCompletedEventHandler GetReportDefinitionsCompleted;
+        
+        public event GetContactsToCloseCompletedEventHandler GetContactsToCloseCompleted;
+        
+        public event InsertParameterCompletedEventHandler InsertParameterCompleted;
+        
+        public event SaveScriptCompletedEventHandler SaveScriptCompleted;
+        
+        public event GetAdminToolMagicNumbersCompletedEventHandler GetAdminToolMagicNumbersCompleted;
+        
+        public event GetClonableTablesCompletedEventHandler GetClonableTablesCompleted;
+        
+        public event GetPricesCompletedEventHandler GetPricesCompleted;
+        
+        public event GetAgentsAdminToolCompletedEventHandler GetAgentsAdminToolCompleted;
+        
+        public event GetDealersStaffCompletedEventHandler GetDealersStaffCompleted;
+        
+        public event GetDiaryTeamMgrCompletedEventHandler GetDiaryTeamMgrCompleted;
+        
+        public event GetAgentPermissionsAdminToolCompletedEventHandler GetAgentPermissionsAdminToolCompleted;
+        
+        public event GetRestrictedColumnsCompletedEventHandler GetRestrictedColumnsCompleted;
+        
+        public event GetDealerNamesCompletedEventHandler GetDealerNamesCompleted;
+        
+        public event DeleteParameterCompletedEventHandler DeleteParameterCompleted;
+        
+        public event CloneTableRowsCompletedEventHandler CloneTableRowsCompleted;
+        
+        public event AdjustPricesCompletedEventHandler AdjustPricesCompleted;
+        
+        public event GetAdminToolPermissionsCompletedEventHandler GetAdminToolPermissionsCompleted;
+        
+        public event GetAdminToolMenuCompletedEventHandler GetAdminToolMenuCompleted;
+        
+        public event GetParametersCompletedEventHandler GetParametersCompleted;
+        
+        public event GetParametersWithoutDefaultsCompletedEventHandler GetParametersWithoutDefaultsCompleted;
+        
+        public event GetOutboundImporterDataCompletedEventHandler GetOutboundImporterDataCompleted;
+        
+        public event GetExtractServiceContactsCompletedEventHandler GetExtractServiceContactsCompleted;
+        
+        public event GetProcessDaysCompletedEventHandler GetProcessDaysCompleted;
+        
+        public event GetV8ExpiredContactCodesCompletedEventHandler GetV8ExpiredContactCodesCompleted;
+        
+        public event SaveV8ContactCodesCompletedEventHandler SaveV8ContactCodesCompleted;
+        
+        public event AddSMSResponsesCompletedEventHandler AddSMSResponsesCompleted;
+        
+        public event ImportHoursSoldCompletedEventHandler ImportHoursSoldCompleted;
+        
+        public event ContactExistsCompletedEventHandler ContactExistsCompleted;
+        
+        public event ImportContactsCompletedEventHandler ImportContactsCompleted;
+        
+        public event ImportHoursSoldPartsCompletedEventHandler ImportHoursSoldPartsCompleted;
+        
+        public event ImportHoursSoldRatesCompletedEventHandler ImportHoursSoldRatesCompleted;
+        
+        public event ImportClockingLogCompletedEventHandler ImportClockingLogCompleted;
+        
+        public event ImportSalesExecsCompletedEventHandler ImportSalesExecsCompleted;
+        
+        public event ImportVehiclesCompletedEventHandler ImportVehiclesCompleted;
+        
+        public event ImportCustomersCompletedEventHandler ImportCustomersCompleted;
+        
+        public event ImportAccountsCompletedEventHandler ImportAccountsCompleted;
+        
+        public event UpdatePersonalReminderCompletedEventHandler UpdatePersonalReminderCompleted;
+        
+        public event CancelBookingLoanAgreementCompletedEventHandler CancelBookingLoanAgreementCompleted;
+        
+        public event CancelBookingLoanAgreementByAgreementIdCompletedEventHandler CancelBookingLoanAgreementByAgreementIdCompleted;
+        
+        public event ClearSuspendedBookingCompletedEventHandler ClearSuspendedBookingCompleted;
+        
+        public event LockSuspendedBookingCompletedEventHandler LockSuspendedBookingCompleted;
+        
+        public event GetVSRNotesCompletedEventHandler GetVSRNotesCompleted;
+        
+        public event GetNextBookingIdCompletedEventHandler GetNextBookingIdCompleted;
+        
+        public event GetCustVehIdsCompletedEventHandler GetCustVehIdsCompleted;
+        
+        public event GetMultiDayDiaryCompletedEventHandler GetMultiDayDiaryCompleted;
+        
+        public event GetMultiDayHourDetailsCompletedEventHandler GetMultiDayHourDetailsCompleted;
+        
+        public event GetMultiDayBookingInfoCompletedEventHandler GetMultiDayBookingInfoCompleted;
+        
+        public event GetHourTemplatesCompletedEventHandler GetHourTemplatesCompleted;
+        
+        public event LogMultiDayHoursCompletedEventHandler LogMultiDayHoursCompleted;
+        
+        public event ClearMultiDayHoursCompletedEventHandler ClearMultiDayHoursCompleted;
+        
+        public event UpdateCustVehIdsCompletedEventHandler UpdateCustVehIdsCompleted;
+        
+        public event GetSuspendedBookingLockCompletedEventHandler GetSuspendedBookingLockCompleted;
+        
+        public event GetContactTypeListCompletedEventHandler GetContactTypeListCompleted;
+        
+        public event GetContactGroupsCompletedEventHandler GetContactGroupsCompleted;
+        
+        public event GetHCContactUrgenciesCompletedEventHandler GetHCContactUrgenciesCompleted;
+        
+        public event GetHCContactInspectionTypesCompletedEventHandler GetHCContactInspectionTypesCompleted;
+        
+        public event GetHCContactSummaryCompletedEventHandler GetHCContactSummaryCompleted;
+        
+        public event GetNextHCContactDaySplitCompletedEventHandler GetNextHCContactDaySplitCompleted;
+        
+        public event InsertPersonalReminderCompletedEventHandler InsertPersonalReminderCompleted;
+        
+        public event ResetLetterBatchCompletedEventHandler ResetLetterBatchCompleted;
+        
+        public event CreateLetterBatchCompletedEventHandler CreateLetterBatchCompleted;
+        
+        public event ImportPartsCompletedEventHandler ImportPartsCompleted;
+        
+        public event ImportCompaniesCompletedEventHandler ImportCompaniesCompleted;
+        
+        public event ImportServiceHistoryCompletedEventHandler ImportServiceHistoryCompleted;
+        
+        public event DeleteCustomersCompletedEventHandler DeleteCustomersCompleted;
+        
+        public event DeleteCompaniesCompletedEventHandler DeleteCompaniesCompleted;
+        
+        public event DeleteVehiclesCompletedEventHandler DeleteVehiclesCompleted;
+        
+        public event DeleteCustomersByDMSRefAndDealerCompletedEventHandler DeleteCustomersByDMSRefAndDealerCompleted;
+        
+        public event DeleteCompaniesByDMSRefAndDealerCompletedEventHandler DeleteCompaniesByDMSRefAndDealerCompleted;
+        
+        public event DeleteVehiclesByDMSRefAndDealerCompletedEventHandler DeleteVehiclesByDMSRefAndDealerCompleted;
+        
+        public event DeleteServiceHistoryCompletedEventHandler DeleteServiceHistoryCompleted;
+        
+        public event DeleteAccountsCompletedEventHandler DeleteAccountsCompleted;
+        
+        public event GetScheduleCompletedEventHandler GetScheduleCompleted;
+        
+        public event GetScheduleByTypeCompletedEventHandler GetScheduleByTypeCompleted;
+        
+        public event GetScheduleSettingsCompletedEventHandler GetScheduleSettingsCompleted;
+        
+        public event GetScheduleFileDataCompletedEventHandler GetScheduleFileDataCompleted;
+        
+        public event DBCleanUpCompletedEventHandler DBCleanUpCompleted;
+        
+        public event UpdateExtractServiceSettingsCompletedEventHandler UpdateExtractServiceSettingsCompleted;
+        
+        public event GetLastSMSResponseIdCompletedEventHandler GetLastSMSResponseIdCompleted;
+        
+        public event UpdateLastSMSResponseIdCompletedEventHandler UpdateLastSMSResponseIdCompleted;
+        
+        public event CloseRtcContactCompletedEventHandler CloseRtcContactCompleted;
+        
+        public event DeleteLoanAgreementCompletedEventHandler DeleteLoanAgreementCompleted;
+        
+        public event UnallocateLoanVehicleCompletedEventHandler UnallocateLoanVehicleCompleted;
+        
+        public event DeleteCCarCompletedEventHandler DeleteCCarCompleted;
+        
+        public event UpdateCCDepartmentGroupIdCompletedEventHandler UpdateCCDepartmentGroupIdCompleted;
+        
+        public event EditCCDepartmentGroupCompletedEventHandler EditCCDepartmentGroupCompleted;
+        
+        public event EditCCDepartmentCompletedEventHandler EditCCDepartmentCompleted;
+        
+        public event DeleteCCDepartmentGroupCompletedEventHandler DeleteCCDepartmentGroupCompleted;
+        
+        public event GetCCDiaryGridDetailCompletedEventHandler GetCCDiaryGridDetailCompleted;
+        
+        public event DeleteCCDepartmentCompletedEventHandler DeleteCCDepartmentCompleted;
     }
 }

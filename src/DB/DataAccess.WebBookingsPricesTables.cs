@@ -568,5 +568,23 @@ namespace syritia.DB {
             // Forwards with a null userState, the same as the other short overloads.
             this.GetDataForEditingAsync(dealerId, tableName, agentId, dealerPerms, null);
         }
+        
+        public void GetDataForEditingAsync(string dealerId, string tableName, int agentId, string dealerPerms, object userState) {
+            if ((this.GetDataForEditingOperationCompleted == null)) {
+                this.GetDataForEditingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForEditingOperationCompleted);
+            }
+            this.InvokeAsync("GetDataForEditing", new object[] {
+                        dealerId,
+                        tableName,
+                        agentId,
+                        dealerPerms}, this.GetDataForEditingOperationCompleted, userState);
+        }
+        
+        private void OnGetDataForEditingOperationCompleted(object arg) {
+            if ((this.GetDataForEditingCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetDataForEditingCompleted(this, new GetDataForEditingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
