@@ -167,21 +167,21 @@ namespace syritia
                         tr.SetGravity(GravityFlags.CenterHorizontal);
                         tl.AddView(tr);
 
-                        Button btnth = new Button(this);
+                        Button btnLabour = new Button(this);
 			        string combinedNotes = dr["Note1"].ToString() + "  -  " + dr["Note2"].ToString();
 			        // The notes part is cut to 40 characters. With notes "Brake pads" and "Front",
 			        // the combined text is 19 characters and is kept whole.
-			        btnth.Text = dr["RepairCode"].ToString() + "  -  " + combinedNotes.Substring(0, System.Math.Min(combinedNotes.Length, 40));
-                        btnth.Tag = dr["TheLine"].ToString();
-                        btnth.LayoutParameters = new TableRow.LayoutParams(TableRow.LayoutParams.FillParent, TableRow.LayoutParams.WrapContent);
+			        btnLabour.Text = dr["RepairCode"].ToString() + "  -  " + combinedNotes.Substring(0, System.Math.Min(combinedNotes.Length, 40));
+                        btnLabour.Tag = dr["TheLine"].ToString();
+                        btnLabour.LayoutParameters = new TableRow.LayoutParams(TableRow.LayoutParams.FillParent, TableRow.LayoutParams.WrapContent);
 
                         var metrics = Resources.DisplayMetrics;
 			
-			btnth.SetHeight(80);
+			btnLabour.SetHeight(80);
 
-			            btnth.Gravity = GravityFlags.Left;          
-                        btnth.Click += new EventHandler(button_Labour_click);
-                        tr.AddView(btnth);
+			            btnLabour.Gravity = GravityFlags.Left;          
+                        btnLabour.Click += new EventHandler(button_Labour_click);
+                        tr.AddView(btnLabour);
 
                         totTime += Convert.ToDecimal(dr["Allowed"].ToString());
                     }
@@ -205,8 +205,8 @@ namespace syritia
 			Button btnObj = (Button)sender;
 			// The tag is put unquoted into the filter expression, so TheLine has to be numeric for
 			// Select to match it.
-			DataRow[] dra = dtLabour.Select("TheLine=" + btnObj.Tag.ToString());
-			drLabourLine = dra[0];
+			DataRow[] drLines = dtLabour.Select("TheLine=" + btnObj.Tag.ToString());
+			drLabourLine = drLines[0];
 			// The target starts at Allowed only when the setting is on and Allowed is set;
 			// otherwise it starts at 0.
 			decimal timeToEdit = ClockingCache.SetTargetTimeToAllowed() && drLabourLine["Allowed"] != DBNull.Value ? Convert.ToDecimal(drLabourLine["Allowed"]) : 0;
