@@ -142,7 +142,7 @@ namespace syritia
 
             var adapter = new ArrayAdapter(this, Android.Resource.Layout.SimpleSpinnerItem);
 
-            adapter.Add((String)GetText(Resource.String.string_spintext));
+            adapter.Add(GetText(Resource.String.string_spintext));
 
             foreach (DataRow dr in dt.Rows)
             {

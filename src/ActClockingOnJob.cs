@@ -128,7 +128,7 @@ namespace syritia
             
             var adapter = new ArrayAdapter(this, Android.Resource.Layout.SimpleSpinnerItem);
 
-            adapter.Add((String)GetText(Resource.String.string_spintext));
+            adapter.Add(GetText(Resource.String.string_spintext));
 
             foreach (DataRow dr in dt.Rows)
             {
@@ -175,7 +175,6 @@ namespace syritia
                         btnLabour.Tag = dr["TheLine"].ToString();
                         btnLabour.LayoutParameters = new TableRow.LayoutParams(TableRow.LayoutParams.FillParent, TableRow.LayoutParams.WrapContent);
 
-                        var metrics = Resources.DisplayMetrics;
 			
 			btnLabour.SetHeight(80);
 
@@ -193,8 +192,7 @@ namespace syritia
 
         private int ConvertPixelsToDp(float pixelValue)
         {
-            var dp = (int)((pixelValue) / Resources.DisplayMetrics.Density);
-            return dp;
+            return (int)(pixelValue / Resources.DisplayMetrics.Density);
         }
 
         void button_Labour_click(object sender, EventArgs e)
