@@ -120,10 +120,10 @@ namespace syritia
 
             // The status is sent as the code looked up from its description. The sale type is sent
             // as the selected text, even when its layout is hidden.
-            DBShared.ReturnDataString result2 = DB.Clocking_ClockOff(DealerCode, EmpNo, DB.Cache_BookingStatusCode(dsCache, spinnerStatus.SelectedItem.ToString()), "ANDR", Convert.ToDecimal(editSoldHours.Text), spinnerSaleType.SelectedItem.ToString(), Convert.ToDecimal(0), FindViewById<EditText>(Resource.Id.editTechNotes).Text);
-			if (result2.Status == DBShared.StatusType.Failed)
+            DBShared.ReturnDataString result = DB.Clocking_ClockOff(DealerCode, EmpNo, DB.Cache_BookingStatusCode(dsCache, spinnerStatus.SelectedItem.ToString()), "ANDR", Convert.ToDecimal(editSoldHours.Text), spinnerSaleType.SelectedItem.ToString(), Convert.ToDecimal(0), FindViewById<EditText>(Resource.Id.editTechNotes).Text);
+			if (result.Status == DBShared.StatusType.Failed)
 			{
-				textViewError.Text = result2.ErrorMessage;
+				textViewError.Text = result.ErrorMessage;
 				return;
 			}
 
