@@ -101,14 +101,14 @@ namespace syritia
 					return;
 				}
 				
-				ShowSoftKeyboard(editBooking, false);
+				HideSoftKeyboard(editBooking, false);
 				
                 System.Threading.ThreadPool.QueueUserWorkItem(o => LoadBookingsOnThread(SearchType.ByBooking));
 			}
 			
 			if(radDate.Checked)
 			{
-				ShowSoftKeyboard(editBooking, false);
+				HideSoftKeyboard(editBooking, false);
 				
                 System.Threading.ThreadPool.QueueUserWorkItem(o => LoadBookingsOnThread(SearchType.ByDateIn));
 			}
@@ -124,13 +124,13 @@ namespace syritia
 					return;
 				}	
 				
-				ShowSoftKeyboard(editBooking, false);
+				HideSoftKeyboard(editBooking, false);
 				
                 System.Threading.ThreadPool.QueueUserWorkItem(o => LoadBookingsOnThread(SearchType.ByRegno));
 			}
 		}
 		
-		private void ShowSoftKeyboard(View input, bool selectText) {
+		private void HideSoftKeyboard(View input, bool selectText) {
             InputMethodManager manager = (InputMethodManager)this.GetSystemService(Context.InputMethodService);
             manager.HideSoftInputFromWindow(input.WindowToken, HideSoftInputFlags.ImplicitOnly);
         }
@@ -200,10 +200,10 @@ namespace syritia
 			
             sv.RemoveAllViews();
 			
-            var blay = new TableRow.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
+            var layParams = new TableRow.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
 			
 			tl = new TableLayout(this);
-            tl.LayoutParameters = blay;
+            tl.LayoutParameters = layParams;
 			
 			foreach(DataRow dr in dt.Rows)
 			{
