@@ -336,14 +336,14 @@ namespace syritia
  
             try
             {
-                DBShared.ReturnDateTime drDateTime = DB.GetServerDateTime();
-                if (drDateTime.Status == DBShared.StatusType.Failed)
+                DBShared.ReturnDateTime rtDateTime = DB.GetServerDateTime();
+                if (rtDateTime.Status == DBShared.StatusType.Failed)
                 {
-                    textViewError.Text = drDateTime.ErrorMessage;
+                    textViewError.Text = rtDateTime.ErrorMessage;
                     return false;
                 }
 
-                DateTime ServerTime = drDateTime.ReturnValue;
+                DateTime ServerTime = rtDateTime.ReturnValue;
                 textViewError.Text = "";
 
                 // SystemClock.SetCurrentTimeMillis expects milliseconds since the Unix epoch (UTC).
