@@ -57,8 +57,7 @@ namespace syritia
 					return null;
 				if (CC.parameters == null || !CC.parameters.HasValidCollection)
 				{
-					DataTable dt = CC.paramsTable;
-					CC.parameters = new Parameter(dt);
+					CC.parameters = new Parameter(CC.paramsTable);
 				}
 				return CC.parameters;
 			}
@@ -71,8 +70,7 @@ namespace syritia
         {
             // The default is passed as text ("10") and parsed again, so a stored value must be a
             // decimal that Convert.ToDecimal accepts.
-            decimal maximum = Convert.ToDecimal(Parameters.GetString("ISMaximumTargetHours", MaximumTargetHoursDefault.ToString()));
-            return maximum;
+            return Convert.ToDecimal(Parameters.GetString("ISMaximumTargetHours", MaximumTargetHoursDefault.ToString()));
         }
 
         public static string TravelWorkTypeCode()
