@@ -92,8 +92,8 @@ namespace syritia
 		/// </summary>
 		private void SendImageOnThread(string FileName, int imageType)
 		{
-			Intent intent = new Intent(this, typeof(VideoService.GridStartBroadcastReceiver));
-			intent.SetAction(VideoService.GridStartBroadcastReceiver.UPLOAD_IMAGE);
+			Intent intent = new Intent(this, typeof(VideoService.UploadBroadcastReceiver));
+			intent.SetAction(VideoService.UploadBroadcastReceiver.UPLOAD_IMAGE);
 			intent.AddCategory("android.intent.category.DEFAULT");
 
 			intent.PutExtra("InspectionID", DB.Cache_TableField(dsCache, "ISHeader", "Id"));

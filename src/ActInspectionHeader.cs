@@ -283,9 +283,9 @@ namespace syritia
                         // A device camera recording is handed to the upload receiver by broadcast,
                         // with the inspection, site, dealer and key details, and item 0 for the
                         // header.
-                        var RestartService = new Intent(this, typeof(VideoService.GridStartBroadcastReceiver));
+                        var RestartService = new Intent(this, typeof(VideoService.UploadBroadcastReceiver));
 
-                        RestartService.SetAction(VideoService.GridStartBroadcastReceiver.UPLOAD_VIDEO);                        
+                        RestartService.SetAction(VideoService.UploadBroadcastReceiver.UPLOAD_VIDEO);                        
 
                         RestartService.AddCategory(Intent.CategoryDefault);
 

@@ -645,8 +645,8 @@ public class ActInspectionItem : Activity
                 {
                     if (resultCode == Result.Ok)
                     {  
-                        Intent i = new Intent(this, typeof(VideoService.GridStartBroadcastReceiver));
-                        i.SetAction(VideoService.GridStartBroadcastReceiver.UPLOAD_VIDEO);
+                        Intent i = new Intent(this, typeof(VideoService.UploadBroadcastReceiver));
+                        i.SetAction(VideoService.UploadBroadcastReceiver.UPLOAD_VIDEO);
                         i.AddCategory("android.intent.category.DEFAULT");
                         i.PutExtra("InspectionID", DB.Cache_TableField(dsCache, "ISHeader", "Id"));
                         i.PutExtra("ItemID", ItemId.ToString());

@@ -76,8 +76,8 @@ namespace syritia
 
         private void LoadDataOnThread(string _file, int fileType, int itemID)
         {
-            Intent dataLoaderIntent = new Intent(this, typeof(GridStartBroadcastReceiver));
-            dataLoaderIntent.SetAction(GridStartBroadcastReceiver.UPLOAD_VIDEO);
+            Intent dataLoaderIntent = new Intent(this, typeof(UploadBroadcastReceiver));
+            dataLoaderIntent.SetAction(UploadBroadcastReceiver.UPLOAD_VIDEO);
             dataLoaderIntent.AddCategory(Intent.CategoryDefault);
             dataLoaderIntent.PutExtra("InspectionID", DB.Cache_TableField(dsCache, "ISHeader", "Id"));
             dataLoaderIntent.PutExtra("ItemID", itemID.ToString());

@@ -126,8 +126,8 @@ namespace syritia
 
         private void LoadDataOnThread(File _file, int fileType, int itemID)
         {
-            Intent intent = new Intent(this, typeof(VideoService.GridStartBroadcastReceiver));
-            intent.SetAction(VideoService.GridStartBroadcastReceiver.UPLOAD_VIDEO);
+            Intent intent = new Intent(this, typeof(VideoService.UploadBroadcastReceiver));
+            intent.SetAction(VideoService.UploadBroadcastReceiver.UPLOAD_VIDEO);
             intent.AddCategory(Intent.CategoryDefault);
             intent.PutExtra("InspectionID", DB.Cache_TableField(dsCache, "ISHeader", "Id"));
             intent.PutExtra("ItemID", itemID.ToString());
@@ -143,8 +143,8 @@ namespace syritia
 
         private void SendImageOnThread(byte[] data, int imageType)
         {
-            Intent intent = new Intent(this, typeof(VideoService.GridStartBroadcastReceiver));
-            intent.SetAction(VideoService.GridStartBroadcastReceiver.UPLOAD_IMAGE);
+            Intent intent = new Intent(this, typeof(VideoService.UploadBroadcastReceiver));
+            intent.SetAction(VideoService.UploadBroadcastReceiver.UPLOAD_IMAGE);
             intent.AddCategory(Intent.CategoryDefault);
             intent.PutExtra("InspectionID", DB.Cache_TableField(dsCache, "ISHeader", "Id"));
             intent.PutExtra("ItemID", ItemId.ToString());

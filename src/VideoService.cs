@@ -19,9 +19,9 @@ namespace syritia
         public override StartCommandResult OnStartCommand(Intent intent, StartCommandFlags flags, int startId)
         {
             if (startId > 1) return StartCommandResult.Sticky;   // already running: keep its queues and loop
-            // Register the broadcast receiver to receive the grid start events.
+            // Register the broadcast receiver to receive the upload events.
             RegisterBroadcastReceiver();
-            // Start processing for the grid.
+            // Start processing for the uploads.
             DBShared db = new DBShared();
             db.InitialiseProcessingQueue();   // trigger instantiation of the table structures
             db.InitialiseQueue();   // trigger instantiation of the table structures
@@ -105,14 +105,14 @@ namespace syritia
         #region BroadcastReceiver related code
         void RegisterBroadcastReceiver()
         {
-            IntentFilter filter = new IntentFilter(GridStartBroadcastReceiver.UPLOAD_VIDEO);
+            IntentFilter filter = new IntentFilter(UploadBroadcastReceiver.UPLOAD_VIDEO);
             filter.AddCategory(Intent.CategoryDefault);
-            _receiver = new GridStartBroadcastReceiver();
+            _receiver = new UploadBroadcastReceiver();
             RegisterReceiver(_receiver, filter, ReceiverFlags.NotExported);
 
-            IntentFilter filterImage = new IntentFilter(GridStartBroadcastReceiver.UPLOAD_IMAGE);
+            IntentFilter filterImage = new IntentFilter(UploadBroadcastReceiver.UPLOAD_IMAGE);
             filterImage.AddCategory(Intent.CategoryDefault);
-            _receiverImage = new GridStartBroadcastReceiver();
+            _receiverImage = new UploadBroadcastReceiver();
             RegisterReceiver(_receiverImage, filterImage, ReceiverFlags.NotExported);
         }
 
@@ -122,11 +122,11 @@ namespace syritia
             UnregisterReceiver(_receiverImage);
         }
 
-        private GridStartBroadcastReceiver _receiver;
-        private GridStartBroadcastReceiver _receiverImage;
+        private UploadBroadcastReceiver _receiver;
+        private UploadBroadcastReceiver _receiverImage;
 
         [BroadcastReceiver]
-        public class GridStartBroadcastReceiver: BroadcastReceiver
+        public class UploadBroadcastReceiver: BroadcastReceiver
         {
         DBShared DB = new DBShared();
             public static readonly string UPLOAD_VIDEO = "UPLOAD_VIDEO";
