@@ -56,7 +56,7 @@ namespace syritia
 
         private void btnUpload_Click(object sender, System.EventArgs e)
         {
-            System.Threading.ThreadPool.QueueUserWorkItem(o => LoadDataOnThread(VideoPath, 1, ItemId));
+            System.Threading.ThreadPool.QueueUserWorkItem(o => SendVideoOnThread(VideoPath, 1, ItemId));
 
             SetResult(Result.Ok);
             Finish();
@@ -74,22 +74,22 @@ namespace syritia
             video.Start();
         }
 
-        private void LoadDataOnThread(string _file, int fileType, int itemID)
+        private void SendVideoOnThread(string _file, int fileType, int itemID)
         {
-            Intent dataLoaderIntent = new Intent(this, typeof(UploadBroadcastReceiver));
-            dataLoaderIntent.SetAction(UploadBroadcastReceiver.UPLOAD_VIDEO);
-            dataLoaderIntent.AddCategory(Intent.CategoryDefault);
-            dataLoaderIntent.PutExtra("InspectionID", DB.Cache_TableField(dsCache, "ISHeader", "Id"));
-            dataLoaderIntent.PutExtra("ItemID", itemID.ToString());
+            Intent intent = new Intent(this, typeof(UploadBroadcastReceiver));
+            intent.SetAction(UploadBroadcastReceiver.UPLOAD_VIDEO);
+            intent.AddCategory(Intent.CategoryDefault);
+            intent.PutExtra("InspectionID", DB.Cache_TableField(dsCache, "ISHeader", "Id"));
+            intent.PutExtra("ItemID", itemID.ToString());
 
-            dataLoaderIntent.PutExtra("SiteName", DB.Cache_TableField(dsCache, "Site", "SiteName"));
-            dataLoaderIntent.PutExtra("FileName", _file);
-            dataLoaderIntent.PutExtra("DealerCode", DB.Cache_TableField(dsCache, "Users", "Dealer"));
-            dataLoaderIntent.PutExtra("DealerName", DB.Cache_TableField(dsCache, "Dealers", "Name"));
-            dataLoaderIntent.PutExtra("DealerUid", DB.Cache_TableField(dsCache, "Dealers", "Uid"));
-            dataLoaderIntent.PutExtra("DealerMarque", "");
-            dataLoaderIntent.PutExtra("SecurityKey", DB.Cache_TableField(dsCache, "Site", "MediaSecurityKey"));
-            SendBroadcast(dataLoaderIntent);
+            intent.PutExtra("SiteName", DB.Cache_TableField(dsCache, "Site", "SiteName"));
+            intent.PutExtra("FileName", _file);
+            intent.PutExtra("DealerCode", DB.Cache_TableField(dsCache, "Users", "Dealer"));
+            intent.PutExtra("DealerName", DB.Cache_TableField(dsCache, "Dealers", "Name"));
+            intent.PutExtra("DealerUid", DB.Cache_TableField(dsCache, "Dealers", "Uid"));
+            intent.PutExtra("DealerMarque", "");
+            intent.PutExtra("SecurityKey", DB.Cache_TableField(dsCache, "Site", "MediaSecurityKey"));
+            SendBroadcast(intent);
         }
     }
 }

@@ -85,7 +85,7 @@ namespace syritia
 
         private void DiagAnswerYes()
         {
-            System.Threading.ThreadPool.QueueUserWorkItem(o => LoadDataOnThread(_file, 1, ItemId));
+            System.Threading.ThreadPool.QueueUserWorkItem(o => SendVideoOnThread(_file, 1, ItemId));
             SetResult(Result.Ok);
             Finish();
         }
@@ -121,10 +121,10 @@ namespace syritia
             mPreview = new VideoPreview(this, mCamera, mRecorder);
             FindViewById<FrameLayout>(Resource.Id.video_preview).AddView(mPreview);
             captureButton = FindViewById<Button>(Resource.Id.button_capture);
-            captureButton.Click += bd;
+            captureButton.Click += captureButton_Click;
         }
 
-        private void LoadDataOnThread(File _file, int fileType, int itemID)
+        private void SendVideoOnThread(File _file, int fileType, int itemID)
         {
             Intent intent = new Intent(this, typeof(VideoService.UploadBroadcastReceiver));
             intent.SetAction(VideoService.UploadBroadcastReceiver.UPLOAD_VIDEO);
@@ -205,7 +205,7 @@ namespace syritia
             return c;	// returns null if camera is unavailable
         }
 
-        private void bd(object sender, EventArgs e)
+        private void captureButton_Click(object sender, EventArgs e)
         {
 
             try
