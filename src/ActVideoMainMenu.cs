@@ -94,10 +94,10 @@ namespace syritia
         {
             sv.RemoveAllViews();
 
-            var blay = new TableRow.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
+            var tableLayoutParams = new TableRow.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
 
             tl = new TableLayout(this);
-            tl.LayoutParameters = blay;
+            tl.LayoutParameters = tableLayoutParams;
 
             dtInspections = dt;
 
@@ -109,16 +109,16 @@ namespace syritia
 
                 tl.AddView(tr);
 
-                var btnB = new Button(this);
-                btnB.Text = dr["RegNo"].ToString() + " - " + dr["Booking"].ToString() + " - " + dr["VehDesc"].ToString();
-                btnB.Tag = dr["Id"].ToString();
-                btnB.LayoutParameters = new TableRow.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
+                var btnInspection = new Button(this);
+                btnInspection.Text = dr["RegNo"].ToString() + " - " + dr["Booking"].ToString() + " - " + dr["VehDesc"].ToString();
+                btnInspection.Tag = dr["Id"].ToString();
+                btnInspection.LayoutParameters = new TableRow.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
 
-                if (sv.Width != 0) { btnB.SetWidth(sv.Width); }
+                if (sv.Width != 0) { btnInspection.SetWidth(sv.Width); }
 
-                btnB.Click += b_Inspection_Click;
+                btnInspection.Click += b_Inspection_Click;
 
-                tr.AddView(btnB);
+                tr.AddView(btnInspection);
             }
 
             sv.AddView(tl);
