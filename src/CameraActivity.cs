@@ -78,12 +78,12 @@ namespace syritia
 				System.IO.File.WriteAllBytes(mediaFile.AbsolutePath,byteArray);
 
                 ActImagePreview imgact = new ActImagePreview();
-                Intent intparts = new Intent(this, imgact.Class);
+                Intent resultIntent = new Intent(this, imgact.Class);
                 // The caller reads the saved path from "FileName" and the item it belongs to from
                 // "itemId".
-                intparts.PutExtra("FileName", mediaFile.AbsolutePath);
-                intparts.PutExtra("itemId", ItemId);
-                SetResult(Result.Ok, intparts);
+                resultIntent.PutExtra("FileName", mediaFile.AbsolutePath);
+                resultIntent.PutExtra("itemId", ItemId);
+                SetResult(Result.Ok, resultIntent);
                 Finish();
             }
 			catch (System.Exception ex)
