@@ -34,7 +34,7 @@ namespace syritia
 		void Initialize()
 		{
 			_Paint.Color = new Android.Graphics.Color(255, 0, 0);
-			_Paint.StrokeWidth = 3;
+			_Paint.StrokeWidth = THICKNESS;
 			_Paint.StrokeCap = Paint.Cap.Round;
 			_Paint.TextSize = 30;
 
