@@ -51,7 +51,7 @@ namespace syritia
 
             // Compares the raw action, so multi-touch pointer actions match none of the cases
             // below and draw nothing.
-            MotionEventActions maskedAction = me.Action;
+            MotionEventActions action = me.Action;
             float x_coord = me.GetX();
             float y_coord = me.GetY();
 
@@ -60,7 +60,7 @@ namespace syritia
             paint.Color = Color.Black;
 
             //mouse down. start new drawing
-            if (maskedAction == MotionEventActions.Down)
+            if (action == MotionEventActions.Down)
             {
                 captureMouseCoordinates = true;
 
@@ -70,14 +70,14 @@ namespace syritia
             }
 
             //mouse up. end of drawing
-            if (maskedAction == MotionEventActions.Up)
+            if (action == MotionEventActions.Up)
             {
                 captureMouseCoordinates = false;
             }
 
             // Each move joins the previous point to the current one; for example a drag from
             // (10,10) to (20,15) adds one segment between them.
-            if (maskedAction == MotionEventActions.Move)
+            if (action == MotionEventActions.Move)
             {
                 //if no mouse pointer moved
                 if (!captureMouseCoordinates)
