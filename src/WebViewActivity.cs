@@ -21,12 +21,12 @@ namespace syritia
 			base.OnCreate (bundle);
 			SetContentView(Resource.Layout.ActivityLayout);	
 			web_view = FindViewById<WebView> (Resource.Id.webView);
-			web_view.SetWebViewClient (new HelloWebViewClient ());
+			web_view.SetWebViewClient (new InAppWebViewClient ());
 			web_view.Settings.JavaScriptEnabled = true;
 			web_view.LoadUrl ("http://inspectionserver.example/InspectionSystem");
 		}
 		
-		class HelloWebViewClient : WebViewClient
+		class InAppWebViewClient : WebViewClient
 		{
 			public override bool ShouldOverrideUrlLoading (WebView view, string url)
 			{
