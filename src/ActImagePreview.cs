@@ -80,7 +80,7 @@ namespace syritia
         /// </summary>
         void btnUpload_Click(object sender, EventArgs e)
         {
-            System.Threading.ThreadPool.QueueUserWorkItem(o => SendImageOnThread((FileName), 2));
+            System.Threading.ThreadPool.QueueUserWorkItem(o => SendImageOnThread(FileName, 2));
 
             SetResult(Result.Ok);
             Finish();
