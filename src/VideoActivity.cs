@@ -223,8 +223,8 @@ namespace syritia
                     //also need 
                     //<uses - permission android:name="android.permission.WRITE_EXTERNAL_STORAGE" />
 
-                    File cachePath = Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryMovies);
-                    var directory = new Java.IO.File(cachePath, "SyriTia");
+                    File moviesDirectory = Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryMovies);
+                    var directory = new Java.IO.File(moviesDirectory, "SyriTia");
                     if (!directory.Exists())
                         directory.Mkdirs();
 
