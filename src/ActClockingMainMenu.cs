@@ -170,7 +170,7 @@ namespace syritia
 
             // Non-productive time is recorded as a clock-on with booking 0 and "IDLE" against the
             // code looked up from the selected description.
-            DBShared.ReturnDataString rts = DB.Clocking_ClockOn(DealerCode, EmpNo, DB.Cache_NonProuctiveTypeCode(dsCache, selectedItem), 0, "IDLE", "", "", null);
+            DBShared.ReturnDataString rts = DB.Clocking_ClockOn(DealerCode, EmpNo, DB.Cache_NonProductiveTypeCode(dsCache, selectedItem), 0, "IDLE", "", "", null);
             if (rts.Status == DBShared.StatusType.Failed)
             {
                 textViewError.Text = rts.ErrorMessage;

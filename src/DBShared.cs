@@ -986,7 +986,7 @@ namespace syritia
         {
             return dsCache.Tables["ISInspectionType"].Select("Name='" + inspectionDescription + "'")[0]["TypeId"].ToString();
         }
-        public Int32 Cache_NonProuctiveTypeCode(DataSet dsCache, string nonProductiveTypeDescription)
+        public Int32 Cache_NonProductiveTypeCode(DataSet dsCache, string nonProductiveTypeDescription)
         {
             return Convert.ToInt32(dsCache.Tables["NonProductiveType"].Select("Description='" + nonProductiveTypeDescription + "'")[0]["Code"]);
         }
