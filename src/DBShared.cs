@@ -408,38 +408,38 @@ namespace syritia
             WS.Timeout = DefaultWebServiceTimeOut;
             try
             {
-                DB.LabourAuditLine la = new DB.LabourAuditLine();
+                DB.LabourAuditLine labourAuditLine = new DB.LabourAuditLine();
                 DataSet dsCache = GetCache();
-                la.AgentId = EmpNo;
-                la.AllowedTime = allowedTime;
-                la.BookingId = bookingId;
-                la.DealerId = dealerCode;
-                la.LabType = workType;
-                la.Regno = regNo;
+                labourAuditLine.AgentId = EmpNo;
+                labourAuditLine.AllowedTime = allowedTime;
+                labourAuditLine.BookingId = bookingId;
+                labourAuditLine.DealerId = dealerCode;
+                labourAuditLine.LabType = workType;
+                labourAuditLine.Regno = regNo;
                 if (drLabourLine != null)
                 {
-                    la.RepairCode = string.Format("{0}", drLabourLine["RepairCode"]);
-                    la.Text1 = string.Format("{0}", drLabourLine["Note1"]);
-                    la.Text2 = string.Format("{0}", drLabourLine["Note2"]);
-                    la.Text3 = string.Format("{0}", drLabourLine["Note3"]);
-                    la.Text4 = string.Format("{0}", drLabourLine["Note4"]);
-                    la.Text5 = string.Format("{0}", drLabourLine["Note5"]);
-                    la.Text6 = string.Format("{0}", drLabourLine["Note6"]);
-                    la.TheLine = Convert.ToInt32(drLabourLine["TheLine"]);
+                    labourAuditLine.RepairCode = string.Format("{0}", drLabourLine["RepairCode"]);
+                    labourAuditLine.Text1 = string.Format("{0}", drLabourLine["Note1"]);
+                    labourAuditLine.Text2 = string.Format("{0}", drLabourLine["Note2"]);
+                    labourAuditLine.Text3 = string.Format("{0}", drLabourLine["Note3"]);
+                    labourAuditLine.Text4 = string.Format("{0}", drLabourLine["Note4"]);
+                    labourAuditLine.Text5 = string.Format("{0}", drLabourLine["Note5"]);
+                    labourAuditLine.Text6 = string.Format("{0}", drLabourLine["Note6"]);
+                    labourAuditLine.TheLine = Convert.ToInt32(drLabourLine["TheLine"]);
                 }
                 else
                 {
-                    la.RepairCode = "";
-                    la.Text1 = "";
-                    la.Text2 = "";
-                    la.Text3 = "";
-                    la.Text4 = "";
-                    la.Text5 = "";
-                    la.Text6 = "";
-                    la.TheLine = 0;
+                    labourAuditLine.RepairCode = "";
+                    labourAuditLine.Text1 = "";
+                    labourAuditLine.Text2 = "";
+                    labourAuditLine.Text3 = "";
+                    labourAuditLine.Text4 = "";
+                    labourAuditLine.Text5 = "";
+                    labourAuditLine.Text6 = "";
+                    labourAuditLine.TheLine = 0;
                 }
 
-                return new ReturnDataString(WS.ClockEmployeeOnJob(dealerCode, EmpNo, bookingId, allowedTime, la.TheLine, workType, regNo, saleType), StatusType.OK, null, "Clocking_ClockOn");
+                return new ReturnDataString(WS.ClockEmployeeOnJob(dealerCode, EmpNo, bookingId, allowedTime, labourAuditLine.TheLine, workType, regNo, saleType), StatusType.OK, null, "Clocking_ClockOn");
             }
             catch (Exception ex)
             {
@@ -523,21 +523,21 @@ namespace syritia
             WS.Url = WS.Url.Replace("rtcwebserver", Config.GetRTCWebServer());
             WS.Timeout = DefaultWebServiceTimeOut;
 
-            byte[] GetUrlWithImage = null;
+            byte[] damageImage = null;
             try
             {
 
                 if (fileName != "IS000000000.Jpg")
                 {
-                    GetUrlWithImage = WS.GetVehicleDamageImageAndroid(templateName, dealerCode, fileName);
+                    damageImage = WS.GetVehicleDamageImageAndroid(templateName, dealerCode, fileName);
                 }
-                if (GetUrlWithImage == null)
+                if (damageImage == null)
                 {
-                    GetUrlWithImage = WS.GetVehicleDamageTemplateImage(templateName, dealerCode, horizontal);
+                    damageImage = WS.GetVehicleDamageTemplateImage(templateName, dealerCode, horizontal);
                 }
 
 
-                return new ReturnDataBytes(GetUrlWithImage, StatusType.OK, null, "GetVehicleDamageImage");
+                return new ReturnDataBytes(damageImage, StatusType.OK, null, "GetVehicleDamageImage");
             }
             catch (Exception ex)
             {
@@ -575,10 +575,10 @@ namespace syritia
             WS.Proxy = null;
             WS.Url = WS.Url.Replace("rtcwebserver", Config.GetRTCWebServer());
             WS.Timeout = DefaultWebServiceTimeOut * 2;
-            DataSet ds1;
+            DataSet dsClockingData;
             try
             {
-                ds1 = WS.GetClockingData(dealerCode);
+                dsClockingData = WS.GetClockingData(dealerCode);
             }
             catch (Exception ex)
             {
@@ -589,7 +589,7 @@ namespace syritia
                 WS.Dispose();
             }
 
-            foreach (DataTable dt in ds1.Tables)
+            foreach (DataTable dt in dsClockingData.Tables)
             {
                 if (dsCache.Tables.Contains(dt.TableName))
                 {
@@ -615,10 +615,10 @@ namespace syritia
             WS.Proxy = null;
             WS.Url = WS.Url.Replace("rtcwebserver", Config.GetRTCWebServer());
             WS.Timeout = DefaultWebServiceTimeOut * 2;
-            DataSet ds1;
+            DataSet dsClockingLog;
             try
             {
-                ds1 = WS.GetEmployeeDailyClockingLog(dealerCode, userId, startDate, endDate);
+                dsClockingLog = WS.GetEmployeeDailyClockingLog(dealerCode, userId, startDate, endDate);
             }
             catch (Exception ex)
             {
@@ -629,7 +629,7 @@ namespace syritia
                 WS.Dispose();
             }
 
-            foreach (DataTable dt in ds1.Tables)
+            foreach (DataTable dt in dsClockingLog.Tables)
             {
                 if (dsCache.Tables.Contains(dt.TableName))
                 {
@@ -650,10 +650,10 @@ namespace syritia
             WS.Proxy = null;
             WS.Url = WS.Url.Replace("rtcwebserver", Config.GetRTCWebServer());
             WS.Timeout = DefaultWebServiceTimeOut * 2;
-            DataSet ds1;
+            DataSet dsInspectionTemplate;
             try
             {
-                ds1 = WS.GetInspectionTemplate(dealerCode, typeId);
+                dsInspectionTemplate = WS.GetInspectionTemplate(dealerCode, typeId);
             }
             catch (Exception ex)
             {
@@ -664,7 +664,7 @@ namespace syritia
                 WS.Dispose();
             }
 
-            foreach (DataTable dt in ds1.Tables)
+            foreach (DataTable dt in dsInspectionTemplate.Tables)
             {
                 if (dsCache.Tables.Contains(dt.TableName))
                 {
@@ -692,11 +692,11 @@ namespace syritia
                 WS.Proxy = null;
                 WS.Url = WS.Url.Replace("rtcwebserver", Config.GetRTCWebServer());
                 WS.Timeout = DefaultWebServiceTimeOut * 2;
-                DataSet ds1;
+                DataSet dsTyreSizes;
 
                 try
                 {
-                    ds1 = WS.GetTyreSizeData();
+                    dsTyreSizes = WS.GetTyreSizeData();
                 }
                 catch (Exception ex)
                 {
@@ -707,7 +707,7 @@ namespace syritia
                     WS.Dispose();
                 }
 
-                foreach (DataTable dt in ds1.Tables)
+                foreach (DataTable dt in dsTyreSizes.Tables)
                 {
                     if (dsCache.Tables.Contains(dt.TableName))
                     {
@@ -1048,25 +1048,25 @@ namespace syritia
         public Java.IO.File SaveApplicationUpdate(byte[] buf)
         {
 
-            Java.IO.File _videoFile = new Java.IO.File(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryDownloads), "");
-            if (!_videoFile.Exists())
+            Java.IO.File downloadsDir = new Java.IO.File(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryDownloads), "");
+            if (!downloadsDir.Exists())
             {
-                _videoFile.Mkdirs();
+                downloadsDir.Mkdirs();
             }
 
-            Java.IO.File mediaFile = new Java.IO.File(_videoFile, "Aftersales.apk-Signed.apk");
-            if (mediaFile.Exists())
+            Java.IO.File apkFile = new Java.IO.File(downloadsDir, "Aftersales.apk-Signed.apk");
+            if (apkFile.Exists())
             {
-                mediaFile.Delete();
+                apkFile.Delete();
             }
 
-            using (FileStream fs = new FileStream(mediaFile.AbsolutePath, FileMode.CreateNew))
+            using (FileStream fs = new FileStream(apkFile.AbsolutePath, FileMode.CreateNew))
             {
                 fs.Write(buf, 0, buf.Length);
                 fs.Close();
             }
 
-            return mediaFile;
+            return apkFile;
         }
         public string AuthLogin(int userId, string password)
         {
