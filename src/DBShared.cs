@@ -806,9 +806,7 @@ namespace syritia
         }
         public TimeSpan TimeElapsed(DateTime dateTimeOn)
         {
-            TimeSpan TimeSoFarLabour;
-            TimeSoFarLabour = ApproxServerTime().Subtract(dateTimeOn);
-            return TimeSoFarLabour;
+            return ApproxServerTime().Subtract(dateTimeOn);
         }
         public TimeSpan TimeElapsedTotal(DateTime dateTimeOn, decimal hoursAlreadyTaken)
         {
@@ -903,7 +901,7 @@ namespace syritia
         }
         public void Cache_AddInspectionDetails(ref DataSet dsCache, DataSet dsInspectionDetails)
         {
-            DataTable dtSource, dtDest;
+            DataTable dtDest;
 
             foreach (DataTable dt in dsInspectionDetails.Tables)
             {
@@ -911,8 +909,7 @@ namespace syritia
                 {
                     dsCache.Tables.Remove(dt.TableName);
                 }
-                dtSource = dt.Copy();
-                dtDest = dtSource;
+                dtDest = dt.Copy();
                 dtDest.TableName = dt.TableName;
                 dsCache.Tables.Add(dtDest);
             }
@@ -1004,7 +1001,7 @@ namespace syritia
         }
         public DataRow Cache_VehicleDamageRow(DataSet dsCache, string vehicleDamageDescription)
         {
-            return (DataRow)dsCache.Tables["VehicleDamageTypes"].Select("DamageType='" + vehicleDamageDescription.Replace("'", "''") + "'")[0];
+            return dsCache.Tables["VehicleDamageTypes"].Select("DamageType='" + vehicleDamageDescription.Replace("'", "''") + "'")[0];
         }
         public DataRow Cache_MinMaxRow(DataSet dsCache, string details)
         {
@@ -1013,11 +1010,11 @@ namespace syritia
                 return null;
             }
 
-            return (DataRow)dsCache.Tables["ISSubSectionsMinMax"].Select("Details='" + details + "'")[0];
+            return dsCache.Tables["ISSubSectionsMinMax"].Select("Details='" + details + "'")[0];
         }
         public DataRow Cache_InspectionOutcomeRow(DataSet dsCache, Int32 sectionId, Int32 subSectionId, string outcomeDescription)
         {
-            return (DataRow)dsCache.Tables["ISOutcome"].Select("SectionId=" + sectionId.ToString() + " AND SubSectionId=" + subSectionId.ToString() + " AND Details='" + outcomeDescription.Replace("'", "''") + "'")[0];
+            return dsCache.Tables["ISOutcome"].Select("SectionId=" + sectionId.ToString() + " AND SubSectionId=" + subSectionId.ToString() + " AND Details='" + outcomeDescription.Replace("'", "''") + "'")[0];
         }
         public DataRow Cache_InspectionOutcomeRowByOutcomeId(DataSet dsCache, Int32 sectionId, Int32 subSectionId, Int32 outcomeId)
         {
@@ -1026,7 +1023,7 @@ namespace syritia
             {
                 return null;
             }
-            return (DataRow)dr[0];
+            return dr[0];
         }
         public DataRow[] Cache_InspectionOutcomeRows(DataSet dsCache, Int32 sectionId, Int32 subSectionId)
         {
@@ -1034,7 +1031,7 @@ namespace syritia
         }
         public DataRow Cache_InspectionTyrePressureRow(DataSet dsCache, Int32 tyreTypeId, string pressureDescription)
         {
-            return (DataRow)dsCache.Tables["ISPressureType"].Select("TyreTypeId=" + tyreTypeId.ToString() + " AND PressureDesc='" + pressureDescription + "'")[0];
+            return dsCache.Tables["ISPressureType"].Select("TyreTypeId=" + tyreTypeId.ToString() + " AND PressureDesc='" + pressureDescription + "'")[0];
         }
         public DataSet GetCache()
         {
@@ -1077,7 +1074,7 @@ namespace syritia
 
                 // Cure for connection refusal.
                 WS.Url = WS.Url.Replace("rtcwebserver", Config.GetRTCWebServer());
-                WS.Timeout = (int)DefaultWebServiceTimeOut;
+                WS.Timeout = DefaultWebServiceTimeOut;
                 try { WS.Hello(); }
                 catch { }
 
