@@ -369,7 +369,7 @@ namespace syritia
             WS.Timeout = DefaultWebServiceTimeOut;
             try
             {
-                return new ReturnDataString(WS.ClockEmployeeIn(dealerCode, EmpNo, (int)-1), StatusType.OK, null, "Clocking_StartWork");
+                return new ReturnDataString(WS.ClockEmployeeIn(dealerCode, EmpNo, -1), StatusType.OK, null, "Clocking_StartWork");
             }
             catch (Exception ex)
             {
@@ -1823,12 +1823,11 @@ namespace syritia
         }
         public DataSet GetVideoProcessingQueue()
         {
-            DataSet dsVideoQueue = new DataSet();
-            dsVideoQueue = app.getVideoProcessingQueue();
+            DataSet dsVideoProcessingQueue = app.getVideoProcessingQueue();
 
             // Also add any videos that have been recorded or added to the queue since this processing queue was started
-            DataTable dtVideoProcessingQueue = dsVideoQueue.Tables["VideoQueue"];
-            DataSet dtVideoQueue = GetVideoQueue();
+            DataTable dtVideoProcessingQueue = dsVideoProcessingQueue.Tables["VideoQueue"];
+            DataSet dsVideoQueue = GetVideoQueue();
             foreach (DataRow dr in GetVideoQueue().Tables["VideoQueue"].Rows)
             {
                 if (dtVideoProcessingQueue.Select("FileName='" + dr["FileName"].ToString() + "'").Length == 0)
@@ -1839,16 +1838,16 @@ namespace syritia
                     }
                     else
                     {
-                        dtVideoQueue.Tables["VideoQueue"].Select("FileName='" + dr["FileName"].ToString() + "'")[0].Delete(); // remove row as is no longer in queue
+                        dsVideoQueue.Tables["VideoQueue"].Select("FileName='" + dr["FileName"].ToString() + "'")[0].Delete(); // remove row as is no longer in queue
                     }
                 }
             }
-            dtVideoQueue.AcceptChanges();
             dsVideoQueue.AcceptChanges();
+            dsVideoProcessingQueue.AcceptChanges();
 
-            SaveVideoQueue(dtVideoQueue);
+            SaveVideoQueue(dsVideoQueue);
 
-            return dsVideoQueue;
+            return dsVideoProcessingQueue;
         }
         public void SaveVideoProcessingQueue(DataSet ds)
         {
