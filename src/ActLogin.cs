@@ -112,7 +112,7 @@ namespace syritia
 
 			if (bundle != null)
 			{
-				editUserId.Text = (bundle.GetString("AgentId", "")).ToString();
+				editUserId.Text = bundle.GetString("AgentId", "");
 				editPassword.Text = bundle.GetString("Password", "");
 
 				if (editUserId.Text != "")
@@ -150,10 +150,10 @@ namespace syritia
 			StartActivity(intent);
 		}
 
-		private void SetScreen(Boolean Locked)
+		private void SetScreen(Boolean enabled)
 		{
-			editPassword.Enabled = Locked;
-			editUserId.Enabled = Locked;			
+			editPassword.Enabled = enabled;
+			editUserId.Enabled = enabled;			
 		}
 
 		private void buttonLogin_Click(object sender, EventArgs e)
@@ -174,8 +174,8 @@ namespace syritia
 			int userId;
 			if (editUserId.Text.Trim() == "" || editPassword.Text == "" || !Int32.TryParse(editUserId.Text, out userId)) { textViewError.SetText(Resource.String.gbl_userDetails); progressBar.Visibility = ViewStates.Gone; return; }
 
-			String uirc = DB.AuthLogin(userId, editPassword.Text);
-			if (uirc == "")
+			String loginError = DB.AuthLogin(userId, editPassword.Text);
+			if (loginError == "")
 			{
 				// Dealers load on a worker thread, and every UI change from it goes through
 				// RunOnUiThread.
@@ -183,7 +183,7 @@ namespace syritia
 			}
 			else
 			{
-				textViewError.Text = uirc;
+				textViewError.Text = loginError;
 				progressBar.Visibility = ViewStates.Gone;
 				return;
 			}
@@ -258,10 +258,10 @@ namespace syritia
 			// A returned message or an exception from adding the user or the dealer stops the flow.
 			try 
 			{
-				String cs = DB.Cache_AddUser(ref dsCache, rowUser[0],this);
-				if (cs != "")
+				String addUserError = DB.Cache_AddUser(ref dsCache, rowUser[0],this);
+				if (addUserError != "")
 				{					
-					textViewError.Text = cs;
+					textViewError.Text = addUserError;
 					return;
 				}
 			}
