@@ -42,7 +42,7 @@ namespace syritia
 			// without that text stays unchanged.
 			rtcws.Url = rtcws.Url.Replace ("rtcwebserver", Config.GetRTCWebServer());
 			// Milliseconds, so calls give up after 15 seconds.
-			rtcws.Timeout = 15000;
+			rtcws.Timeout = db.DefaultWebServiceTimeOut;
 		}
 		public void setCache (DataSet cache) {
 			dsCache = cache;
