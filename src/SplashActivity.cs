@@ -35,18 +35,18 @@ namespace syritia
             DBShared db = new DBShared();
 
             DBShared.app.rtcws.Url = DBShared.app.rtcws.Url.Replace("rtcwebserver",Config.GetRTCWebServer());
-            DBShared.app.rtcws.Timeout = 15000;
+            DBShared.app.rtcws.Timeout = db.DefaultWebServiceTimeOut;
 
             // ** check for application updates
-            String localVersion = CheckForUpdates();
-            if (localVersion == "YES")
+            String updateStatus = CheckForUpdates();
+            if (updateStatus == "YES")
             {
                 ActUpdateFound actUpdateFound = new ActUpdateFound();
                 Intent updateFoundIntent = new Intent(this, actUpdateFound.Class);
                 this.StartActivity(updateFoundIntent);
                 Finish();
             }
-            else if (localVersion == "NO")
+            else if (updateStatus == "NO")
             {
                 // ** start normal processing
                 StartActivity(typeof(ActLogin));
