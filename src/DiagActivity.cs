@@ -21,7 +21,7 @@ namespace syritia
 	
 	public class DiagActivity : Activity
 	{
-		ImageView _isConnectedImage, _internetImage, _wifiImage, _dealergroupImage, _rtcServer;
+		ImageView _isConnectedImage, _internetImage, _wifiImage, _dealergroupImage, _rtcServerImage;
 		ProgressBar progressBar;
 		TextView textMediaCaptured , textMediaUploaded , textMTU ;
         DBShared DB = new DBShared();
@@ -43,7 +43,7 @@ namespace syritia
 
 			_isConnectedImage = FindViewById<ImageView>(Resource.Id.imageIsConnected);
 
-			_rtcServer = FindViewById<ImageView>(Resource.Id.imageRTCServer);
+			_rtcServerImage = FindViewById<ImageView>(Resource.Id.imageRTCServer);
 
 			textMediaCaptured = FindViewById<TextView>(Resource.Id.textMediaCapturedPart);
 
@@ -102,7 +102,7 @@ namespace syritia
 					_dealergroupImage.SetImageResource(resId);
                     break;
                 case "RTCSERVER":
-                    _rtcServer.SetImageResource(resId);
+                    _rtcServerImage.SetImageResource(resId);
                     break;
                 case "INTERNET":
                     _internetImage.SetImageResource(resId);
@@ -140,16 +140,16 @@ namespace syritia
 				{
 					RunOnUiThread(() => UpdateUI("WIFI",Resource.Drawable.green_tick));
 
-					syritia.RTCPDAWS.Service1 rrr = new syritia.RTCPDAWS.Service1();
+					syritia.RTCPDAWS.Service1 rtcService = new syritia.RTCPDAWS.Service1();
 
 					// The host name placeholder in the proxy URL is swapped for the configured
 					// server before the call.
-					rrr.Url = rrr.Url.Replace("rtcwebserver", Config.GetRTCWebServer());
+					rtcService.Url = rtcService.Url.Replace("rtcwebserver", Config.GetRTCWebServer());
 
-					rrr.Timeout = 10000;
+					rtcService.Timeout = 10000;
 					// Any exception from Hello, timeout included, lands in the catch below and
 					// marks the server with a cross.
-					rrr.Hello();
+					rtcService.Hello();
 
 					RunOnUiThread(() => UpdateUI("RTCSERVER", Resource.Drawable.green_tick));
 
@@ -177,11 +177,11 @@ namespace syritia
 
 
 				Int32 TestConnection = 0;
-				bool val = true;
+				bool groupSpecified = true;
 
 				// A reply of any kind proves internet access; the group tick depends only on
 				// TestConnection being non-zero.
-				ws.GetDealerGroup("Sample Dealer Group", "YOUR_SERVICE_KEY", out TestConnection, out val);
+				ws.GetDealerGroup("Sample Dealer Group", "YOUR_SERVICE_KEY", out TestConnection, out groupSpecified);
 
                 RunOnUiThread(() => UpdateUI("INTERNET",Resource.Drawable.green_tick));
 
