@@ -839,7 +839,6 @@ namespace syritia
         }
         public string Cache_AddUser(ref DataSet dsCache, DataRow drUser, Context cont)
         {
-            string result = "";
             DataTable dtUser;
 
             if (dsCache.Tables.Contains("Users"))
@@ -878,7 +877,7 @@ namespace syritia
             dsCache.AcceptChanges();
             SaveCache(dsCache);
 
-            return result;
+            return "";
         }
         public byte[] Cache_VehicleDamageImage(DataSet dsCache)
         {
@@ -1982,8 +1981,6 @@ namespace syritia
         // Returns string containing error if in error, or "" if no error
         public string GetInspectionStatus(Context cont, DataRow header)
         {
-            string status = "";
-
             // Check Inspection closed
             if (header["InspectionClosed"] != System.DBNull.Value && (DateTime)header["InspectionClosed"] != new DateTime(1900, 1, 1))
             {
@@ -2051,7 +2048,7 @@ namespace syritia
                 return cont.GetString(Resource.String.Inspectionnotclosed);
             }
             // Return OK if we have reached here
-            return status;
+            return "";
 
         }
     }
