@@ -39,8 +39,7 @@ namespace syritia
 
 				if ((cache.parameters == null) || !cache.parameters.HasValidCollection)
 				{
-					DataTable table = cache.paramsTable;
-					cache.parameters = new Parameter(table);
+					cache.parameters = new Parameter(cache.paramsTable);
 				}
 
 				return cache.parameters;
