@@ -41,9 +41,9 @@ namespace syritia
 			if (DB.Cache_TableField(dsCache, "Users", "EmpType") != "TE") takenBy = 0;
 			DB.Cache_AddInspectionHeader(ref dsCache,
 												DB.NewInspectionHeader(DealerCode,
-												DB.Cache_TableField(dsCache, "Bookings", "RegNo").ToString(),
-												DB.Cache_TableField(dsCache, "Bookings", "VehDesc").ToString(),
-												DB.Cache_TableField(dsCache, "Bookings", "CustName").ToString(),
+												DB.Cache_TableField(dsCache, "Bookings", "RegNo"),
+												DB.Cache_TableField(dsCache, "Bookings", "VehDesc"),
+												DB.Cache_TableField(dsCache, "Bookings", "CustName"),
 												Convert.ToInt32(DB.Cache_TableField(dsCache, "Bookings", "Booking")),
 												Convert.ToInt32(DB.Cache_TableField(dsCache, "Bookings", "JobNo")),
 												takenBy));
@@ -83,7 +83,7 @@ namespace syritia
 			// every item saved later depend on it.
 			dsCache.Tables["ISHeader"].Rows[0]["Id"] = Convert.ToInt32(ret.ReturnValue);
 
-			DBShared.ReturnDataSet ret2 = DB.GetInspectionDetails(ref dsCache, DealerCode, Convert.ToInt32(DB.Cache_TableField(dsCache, "Bookings", "Booking").ToString()), DB.Cache_TableField(dsCache, "Bookings", "RegNo").ToString(), EmpNo);
+			DBShared.ReturnDataSet ret2 = DB.GetInspectionDetails(ref dsCache, DealerCode, Convert.ToInt32(DB.Cache_TableField(dsCache, "Bookings", "Booking")), DB.Cache_TableField(dsCache, "Bookings", "RegNo"), EmpNo);
 			if (ret2.Status == DBShared.StatusType.Failed)
 			{
 				textViewError.Text = ret2.ErrorMessage;
