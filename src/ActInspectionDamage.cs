@@ -28,7 +28,7 @@ namespace syritia
         private Button btnSave;
         private Button btnClearImage;
 
-        private PaintView vi;
+        private PaintView paintView;
 
 		/// <summary>
 		/// Assumes the inspection header table has at least one row. Row 0 is the inspection being
@@ -60,7 +60,7 @@ namespace syritia
 			// and save button are wired up.
 			if (drInspectionHeader["CarImage"] == DBNull.Value) 
 			{
-				DBShared.ReturnDataBytes result = DB.GetVehicleDamageImage(DB.Cache_TableField(dsCache, "Users", "PDAModel").ToString(), DealerCode, "IS" + Convert.ToInt32(drInspectionHeader["Id"]).ToString("#000000000") + ".Jpg", false);
+				DBShared.ReturnDataBytes result = DB.GetVehicleDamageImage(DB.Cache_TableField(dsCache, "Users", "PDAModel"), DealerCode, "IS" + Convert.ToInt32(drInspectionHeader["Id"]).ToString("#000000000") + ".Jpg", false);
 				if (result.Status == DBShared.StatusType.Failed)
 				{
 					textViewError.Text = result.ErrorMessage;
@@ -70,7 +70,7 @@ namespace syritia
 				drInspectionHeader["CarImage"] = result.ReturnValue;
 			}
 
-			vi = FindViewById<PaintView>(Resource.Id.imageViewPaint);
+			paintView = FindViewById<PaintView>(Resource.Id.imageViewPaint);
 
             btnSave = FindViewById<Button>(Resource.Id.buttonSave);
 			btnSave.Click += new EventHandler(btnSave_Click);
@@ -86,7 +86,7 @@ namespace syritia
 
                 bm = BitmapFactory.DecodeByteArray(tmpByte, 0, tmpByte.Length, options);
 
-                vi.setBackgroundImage(bm);
+                paintView.setBackgroundImage(bm);
             }
 
 			// Saving the cache keeps a freshly fetched image, so it is not fetched again on the
@@ -102,9 +102,6 @@ namespace syritia
         /// </summary>
         void btnClearImage_Click(object sender, EventArgs e)
         {
-            var options = new BitmapFactory.Options();
-            options.InMutable = true;
-
             byte[] originalImage = DB.Cache_VehicleDamageImage(dsCache);
 
             if (originalImage != null)
@@ -121,9 +118,9 @@ namespace syritia
         void btnSave_Click(object sender, EventArgs e)
         {
             // The cached row is updated even if the server save below fails.
-            drInspectionHeader["CarImage"] = vi.getBackgroundImage();
+            drInspectionHeader["CarImage"] = paintView.getBackgroundImage();
 
-            DBShared.ReturnDataString result = DB.SaveVehicleDamage(DealerCode, "IS" + Convert.ToInt32(drInspectionHeader["Id"]).ToString("#000000000") + ".Jpg", vi.getBackgroundImage());
+            DBShared.ReturnDataString result = DB.SaveVehicleDamage(DealerCode, "IS" + Convert.ToInt32(drInspectionHeader["Id"]).ToString("#000000000") + ".Jpg", paintView.getBackgroundImage());
             if (result.Status == DBShared.StatusType.Failed)
             {
                 textViewError.Text = result.ErrorMessage;
@@ -147,7 +144,7 @@ namespace syritia
             if (drawChar == "#")
                 drawChar = "#" + spinnerDamageType.SelectedItem.ToString();
 
-            vi.setBackgroundLetter(drawChar, dr["Colour"].ToString());
+            paintView.setBackgroundLetter(drawChar, dr["Colour"].ToString());
 
         }
 
@@ -158,7 +155,7 @@ namespace syritia
 		{
 			var adapter = new ArrayAdapter(this, Android.Resource.Layout.SimpleSpinnerItem);
 
-			adapter.Add((String)GetText(Resource.String.string_spintext));
+			adapter.Add(GetText(Resource.String.string_spintext));
 
 			foreach (DataRow dr in dt.Select(filter))
 			{
