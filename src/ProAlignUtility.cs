@@ -73,11 +73,11 @@ namespace syritia
 							// Rear, giving settings columns such as NearsideFrontSectionID. Other
 							// locations or axles are skipped.
 							string treadDepthPrefix = (location == "LEFT") ? "Nearside" : (location == "RIGHT") ? "Offside": null;
-							string innerOuter = (axle == 1) ? "Front" : (axle == 2) ? "Rear" : null;
+							string frontRear = (axle == 1) ? "Front" : (axle == 2) ? "Rear" : null;
 
-							if ((treadDepthPrefix != null) && (innerOuter != null))
+							if ((treadDepthPrefix != null) && (frontRear != null))
 							{
-								treadDepthPrefix += innerOuter;
+								treadDepthPrefix += frontRear;
 
 								if (AddTreadDepthRow(proAlignDS.Tables[1], axle, location, inspection, Convert.ToInt32(proAlignData["Result"]), (int)headerRow["TypeId"], (int)proAlignSettings[treadDepthPrefix + "SectionID"], (int)proAlignSettings[treadDepthPrefix + "SubSectionID"], (decimal)proAlignData["Value"]))
 									updated = true;
@@ -114,7 +114,7 @@ namespace syritia
 
 			InspectionCache IC = new InspectionCache(cache.Tables["ISSettings"]);
 
-			bool uol = IC.UseMultiOutcomeLowest();
+			bool useLowest = IC.UseMultiOutcomeLowest();
 
 			DataRow outcome = null;
 
@@ -133,7 +133,7 @@ namespace syritia
 
 					// With the lowest-outcome setting the smallest positive OutcomeId wins;
 					// otherwise the largest wins.
-					if (uol)
+					if (useLowest)
 					{
 						if (((int)outcome["OutcomeId"] > 0) && ((int)outcome["OutcomeId"] < (int)main["OutcomeId"]))
 							main = outcome;
@@ -292,7 +292,7 @@ namespace syritia
 				return null;
 
 			bool first = true;
-			decimal tabValue = 0;
+			decimal closestValue = 0;
 			DataRow tread_depth_outcome = null;
             
 			DataSet cache = DB.GetCache();
@@ -304,13 +304,13 @@ namespace syritia
 					if (first)
 					{
 						first = false;
-						tabValue = val;
+						closestValue = val;
 						tread_depth_outcome = row;
 					}
 
-					if (Math.Abs(val - value) < Math.Abs(tabValue - value))
+					if (Math.Abs(val - value) < Math.Abs(closestValue - value))
 					{
-						tabValue = val;
+						closestValue = val;
 						tread_depth_outcome = row;
 					}
 				}
