@@ -101,23 +101,23 @@ namespace syritia
 
                     v.Tag = "Section_" + drSections["SectionId"].ToString();
 
-                    v.FindViewById<ImageButton>(Resource.Id.imgBtn1).Click += new EventHandler(imgBtn1_Click);
-                    ImageButton imgBtn1 = v.FindViewById<ImageButton>(Resource.Id.imgBtn1);
-                    Button btnActivity1 = v.FindViewById<Button>(Resource.Id.btnActivity1);
-                    imgBtn1.SetTag(Resource.Id.tag_SectionId, drSections["SectionId"].ToString());
+                    v.FindViewById<ImageButton>(Resource.Id.imgBtn1).Click += new EventHandler(btnCheck_Click);
+                    ImageButton btnCheck = v.FindViewById<ImageButton>(Resource.Id.imgBtn1);
+                    Button btnExpand = v.FindViewById<Button>(Resource.Id.btnActivity1);
+                    btnCheck.SetTag(Resource.Id.tag_SectionId, drSections["SectionId"].ToString());
 
                     // A section counts as checked when it has no OutcomeId -1 placeholder at
-                    // SubSectionId 0. The "CHECKED" tag is what imgBtn1_Click reads to decide
+                    // SubSectionId 0. The "CHECKED" tag is what btnCheck_Click reads to decide
                     // which way to toggle.
                     if (dsCache.Tables["ISItem"].Select("SectionId=" + drSections["SectionId"].ToString() + " AND SubSectionId=0 AND OutcomeId = -1").Length == 0)
                     {
-                        imgBtn1.Tag = "CHECKED";
-                        imgBtn1.SetBackgroundResource(Resource.Drawable.includeMe);
+                        btnCheck.Tag = "CHECKED";
+                        btnCheck.SetBackgroundResource(Resource.Drawable.includeMe);
                     }
 
                     v.FindViewById<TextView>(Resource.Id.textView1).Text = drSections["Name"].ToString();
 
-                    btnActivity1.Click +=new EventHandler(Activity1_Click);
+                    btnExpand.Click +=new EventHandler(btnExpand_Click);
                     ScrollView sv_Section = v.FindViewById<ScrollView>(Resource.Id.sv);
                     
                     string sFilter = "";
@@ -158,16 +158,16 @@ namespace syritia
         /// with OutcomeId -1 ("OK to check"). Checking deletes that row on the server and in the
         /// cache, and unchecking creates it.
         /// </summary>
-        void imgBtn1_Click(object sender, EventArgs e)
+        void btnCheck_Click(object sender, EventArgs e)
         {
-            ImageButton imgBtn1 = (ImageButton)sender;
-            object oSection = imgBtn1.GetTag(Resource.Id.tag_SectionId);
-            object oSubSection = imgBtn1.GetTag(Resource.Id.tag_SubSectionId);
-            object oDecAllowed = imgBtn1.GetTag(Resource.Id.tag_DecAllowed);
+            ImageButton btnCheck = (ImageButton)sender;
+            object oSection = btnCheck.GetTag(Resource.Id.tag_SectionId);
+            object oSubSection = btnCheck.GetTag(Resource.Id.tag_SubSectionId);
+            object oDecAllowed = btnCheck.GetTag(Resource.Id.tag_DecAllowed);
 
-            if (imgBtn1.Tag == null) 
+            if (btnCheck.Tag == null) 
             {
-                imgBtn1.Tag = "";
+                btnCheck.Tag = "";
             }
 
             // A section button has no subsection tag. Its click first pushes its current tag to
@@ -177,7 +177,7 @@ namespace syritia
             {
                 if (oSubSection == null)
                 {
-                    checkAllSubsections((ViewGroup)imgBtn1.RootView, oSection.ToString(), imgBtn1.Tag.ToString());
+                    checkAllSubsections((ViewGroup)btnCheck.RootView, oSection.ToString(), btnCheck.Tag.ToString());
                 }
             }
             
@@ -192,7 +192,7 @@ namespace syritia
                 oDecAllowed = 0;    
             }
 
-            if (imgBtn1.Tag == null || imgBtn1.Tag.ToString() == "")
+            if (btnCheck.Tag == null || btnCheck.Tag.ToString() == "")
             {
                 //Checking OK
                 if (Convert.ToInt32(oDecAllowed.ToString()) == 1)
@@ -223,8 +223,8 @@ namespace syritia
                     }
                 }
 
-                imgBtn1.Tag = "CHECKED";
-                imgBtn1.SetBackgroundResource(Resource.Drawable.includeMe);
+                btnCheck.Tag = "CHECKED";
+                btnCheck.SetBackgroundResource(Resource.Drawable.includeMe);
             }
             else 
             {
@@ -253,8 +253,8 @@ namespace syritia
                 dsCache.Tables["ISItem"].ImportRow(dr);
                 dsCache.Tables["ISItem"].AcceptChanges();
 
-                imgBtn1.Tag = "";
-                imgBtn1.SetBackgroundResource(Resource.Drawable.includeMeno);
+                btnCheck.Tag = "";
+                btnCheck.SetBackgroundResource(Resource.Drawable.includeMeno);
             }
         }
 
@@ -284,36 +284,36 @@ namespace syritia
                 // checks keep the add-row and edit buttons out.
                 if (section != null && subSection != null && prepInspComp == null && section.ToString() == tag)
                 {
-                    ImageButton imgBtn1 = (ImageButton)v;
-                    if (imgBtn1.Id != Resource.Id.imageButton2 && imgBtn1.Id != Resource.Id.addRow)
+                    ImageButton btnCheck = (ImageButton)v;
+                    if (btnCheck.Id != Resource.Id.imageButton2 && btnCheck.Id != Resource.Id.addRow)
                     {
-                        // Setting the tag before PerformClick makes imgBtn1_Click toggle away from
+                        // Setting the tag before PerformClick makes btnCheck_Click toggle away from
                         // the section's current state.
-                        imgBtn1.Tag = checkStatus;
-                        imgBtn1.PerformClick();
+                        btnCheck.Tag = checkStatus;
+                        btnCheck.PerformClick();
                     }
                 }
             } 
         }
 
-        void Activity1_Click(object sender, EventArgs e)
+        void btnExpand_Click(object sender, EventArgs e)
         {
-            Button btnActivity1 = (Button)sender;
+            Button btnExpand = (Button)sender;
             // This depends on the button sitting exactly three levels below the section's
             // LinearLayout in layout_workfound.
-            LinearLayout ll = (LinearLayout)btnActivity1.Parent.Parent.Parent;
+            LinearLayout ll = (LinearLayout)btnExpand.Parent.Parent.Parent;
 
             // The button's label records whether the section is expanded, so the label strings
             // must stay distinct.
-            if (btnActivity1.Text == GetString(Resource.String.btnUP))
+            if (btnExpand.Text == GetString(Resource.String.btnUP))
             {
                 ll.FindViewById<ScrollView>(Resource.Id.sv).Visibility = ViewStates.Gone;
-                btnActivity1.Text = GetString(Resource.String.btnDOWN);
+                btnExpand.Text = GetString(Resource.String.btnDOWN);
             }
             else 
             {
                 ll.FindViewById<ScrollView>(Resource.Id.sv).Visibility = ViewStates.Visible;
-                btnActivity1.Text = GetString(Resource.String.btnUP);
+                btnExpand.Text = GetString(Resource.String.btnUP);
             }
         }
 
@@ -332,13 +332,13 @@ namespace syritia
                 {
                     View v = LayoutInflater.Inflate(Resource.Layout.layout_workfoundsubsection, null);
 
-                    ImageButton imgBtn1 = v.FindViewById<ImageButton>(Resource.Id.imgBtn1);
+                    ImageButton btnCheck = v.FindViewById<ImageButton>(Resource.Id.imgBtn1);
                     ImageButton addRow = v.FindViewById<ImageButton>(Resource.Id.addRow);
 
-                    v.FindViewById<ImageButton>(Resource.Id.imgBtn1).Click += new EventHandler(imgBtn1_Click);
+                    v.FindViewById<ImageButton>(Resource.Id.imgBtn1).Click += new EventHandler(btnCheck_Click);
                     v.FindViewById<ImageButton>(Resource.Id.imgBtn1).SetTag(Resource.Id.tag_SectionId, drSubSections["SectionId"].ToString());
                     v.FindViewById<ImageButton>(Resource.Id.imgBtn1).SetTag(Resource.Id.tag_SubSectionId, drSubSections["SubSectionId"].ToString()); ;
-                    // A Mandatory value of 1 becomes the DecAllowed tag read by imgBtn1_Click.
+                    // A Mandatory value of 1 becomes the DecAllowed tag read by btnCheck_Click.
                     v.FindViewById<ImageButton>(Resource.Id.imgBtn1).SetTag(Resource.Id.tag_DecAllowed, Convert.ToInt32(drSubSections["Mandatory"]));
 
                     v.FindViewById<ImageButton>(Resource.Id.addRow).Click += new EventHandler(AddItem_Click);
@@ -400,10 +400,10 @@ namespace syritia
             // popup is given the first existing item to edit instead of creating another.
             if (drResult["Special"].ToString() == "MULTI_OUTCOME" || drResult["Special"].ToString() == "LEFT_RIGHT_INNER_OUTER")
             {
-                DataRow[] drs1 = dsCache.Tables["ISItem"].Select("OutcomeId <> -1 AND SectionId=" + oSection + " AND SubSectionId=" + oSubSection.ToString());
-                if (drs1.Length > 0)
+                DataRow[] existingItems = dsCache.Tables["ISItem"].Select("OutcomeId <> -1 AND SectionId=" + oSection + " AND SubSectionId=" + oSubSection.ToString());
+                if (existingItems.Length > 0)
                 {
-                    MultipleChoice_ItemId = Convert.ToInt32(drs1[0]["ItemId"].ToString());
+                    MultipleChoice_ItemId = Convert.ToInt32(existingItems[0]["ItemId"].ToString());
                 }
             }
 
@@ -424,14 +424,14 @@ namespace syritia
             
             // A resultCode of -1 is Result.Ok. Request code 1 is used by both the add and edit
             // buttons.
-            if (requestCode == 1 && (int)resultCode == -1)
+            if (requestCode == 1 && resultCode == Result.Ok)
             { 
-                int itemId2 = data.GetIntExtra("itemId", 0);
+                int itemId = data.GetIntExtra("itemId", 0);
 
-                if (itemId2 != 0)
+                if (itemId != 0)
                 {
                     // The returned ItemId must already be in the reloaded cache, or [0] throws.
-                    DataRow dr = dsCache.Tables["ISItem"].Select("ItemId=" + itemId2.ToString())[0];
+                    DataRow dr = dsCache.Tables["ISItem"].Select("ItemId=" + itemId.ToString())[0];
                     string sectionId = dr["SectionId"].ToString();
                     string subSectionId = dr["SubSectionId"].ToString();
 
@@ -454,14 +454,14 @@ namespace syritia
                     // only the subsection an item was added from is ticked here.
                     if (btnActiveAddButton != null)
                     {
-                        ImageButton imgBtn1 = (ImageButton)((LinearLayout)btnActiveAddButton.Parent).FindViewById<ImageButton>(Resource.Id.imgBtn1);
-                        if (imgBtn1.Tag == null || imgBtn1.Tag.ToString() == "")
+                        ImageButton btnCheck = ((LinearLayout)btnActiveAddButton.Parent).FindViewById<ImageButton>(Resource.Id.imgBtn1);
+                        if (btnCheck.Tag == null || btnCheck.Tag.ToString() == "")
                         {
                             // If the subsection is still unchecked and rows other than OutcomeId 0
                             // exist, the click marks it checked.
                             if (dsCache.Tables["ISItem"].Select("SectionId=" + sectionId + " AND SubSectionId=" + subSectionId + " AND OutcomeId <> 0").Length > 0)
                             {
-                                imgBtn1.PerformClick();
+                                btnCheck.PerformClick();
                             }
                         }
                     }
@@ -488,27 +488,27 @@ namespace syritia
                 View v = LayoutInflater.Inflate(Resource.Layout.layout_workfoundsubsectionrow, null);
 
                 v.Tag = "Item_" + drItem["ItemId"].ToString();
-                ImageView imageView2 = v.FindViewById<ImageView>(Resource.Id.imageView2);
-                TextView textView1 = v.FindViewById<TextView>(Resource.Id.textView1);
+                ImageView imgRag = v.FindViewById<ImageView>(Resource.Id.imageView2);
+                TextView txtDetails = v.FindViewById<TextView>(Resource.Id.textView1);
 
                 // RAG 1 is red, 2 is orange and 3 is yellow. Any other value leaves the layout's
                 // default image.
                 switch (Convert.ToInt32(drItem["RAG"]))
                 {
                     case 1:
-                        imageView2.SetImageResource(Resource.Drawable.ball_red);
+                        imgRag.SetImageResource(Resource.Drawable.ball_red);
                         break;
                     case 2:
-                        imageView2.SetImageResource(Resource.Drawable.ball_orange);
+                        imgRag.SetImageResource(Resource.Drawable.ball_orange);
                         break;
                     case 3:
-                        imageView2.SetImageResource(Resource.Drawable.ball_yellow);
+                        imgRag.SetImageResource(Resource.Drawable.ball_yellow);
                         break;
                     default:
                         break;
                 }
 
-                textView1.Text = drItem["Details"].ToString();
+                txtDetails.Text = drItem["Details"].ToString();
                 v.FindViewById<ImageButton>(Resource.Id.imageButton2).Click += new EventHandler(btnEdit_Click);
                 v.FindViewById<ImageButton>(Resource.Id.imageButton2).SetTag(Resource.Id.tag_SectionId, drItem["SectionId"].ToString());
                 v.FindViewById<ImageButton>(Resource.Id.imageButton2).SetTag(Resource.Id.tag_SubSectionId, drItem["SubSectionId"].ToString());
@@ -538,12 +538,11 @@ namespace syritia
 
         void btnEdit_Click(object sender, EventArgs e)
         {
-            ImageButton imgActionButton0 = (ImageButton)sender;
-            View v = (View)imgActionButton0;
+            ImageButton btnEdit = (ImageButton)sender;
 
-            object SectionId = v.GetTag(Resource.Id.tag_SectionId);
-            object SubSectionId = v.GetTag(Resource.Id.tag_SubSectionId);
-            object ItemId = v.GetTag(Resource.Id.tag_PrimaryKey);
+            object SectionId = btnEdit.GetTag(Resource.Id.tag_SectionId);
+            object SubSectionId = btnEdit.GetTag(Resource.Id.tag_SubSectionId);
+            object ItemId = btnEdit.GetTag(Resource.Id.tag_PrimaryKey);
             btnActiveAddButton = null;
 
             ActInspectionItem frmPopup = new ActInspectionItem();
@@ -559,8 +558,7 @@ namespace syritia
         /// </summary>
         int ConvertPixelsToDp(float pixelValue)
         {
-            var dp = (int)((pixelValue) / Resources.DisplayMetrics.Density);
-            return dp;
+            return (int)((pixelValue) / Resources.DisplayMetrics.Density);
         }
 
         /// <summary>
@@ -568,8 +566,7 @@ namespace syritia
         /// </summary>
         int ConvertDpToPixels(int dpValue)
         {
-            var px = (int)(dpValue * Resources.DisplayMetrics.Density);
-            return px;
+            return (int)(dpValue * Resources.DisplayMetrics.Density);
         }
 
         #endregion
