@@ -103,7 +103,7 @@ namespace syritia
 				// The row tag carries the previous item id so a row can be traced back to its
 				// ISItemLinked record.
 				tr.Tag = "Item_" + dr["PreviousItemId"].ToString();
-				TextView t1 = view.FindViewById<TextView>(Resource.Id.tvDetails);
+				TextView txtDetails = view.FindViewById<TextView>(Resource.Id.tvDetails);
 				// RAG values outside 1 to 3 leave the status image as set in the layout.
 				switch (Convert.ToInt32(dr["RAG"]))
 				{
@@ -117,7 +117,7 @@ namespace syritia
                 // portrait.
                 int linewidth = (WindowManager.DefaultDisplay.Rotation == SurfaceOrientation.Rotation90 || WindowManager.DefaultDisplay.Rotation == SurfaceOrientation.Rotation270) ? 90 : 55;
 
-				t1.Text = Utils.BreakIntoLines(Details, linewidth);          
+				txtDetails.Text = Utils.BreakIntoLines(Details, linewidth);          
 	            
 				int mappedSectionId = 0;
 				int mappedSubSectionId = 0;
@@ -222,32 +222,32 @@ namespace syritia
 					subSectionId = subSectionOriginalId.ToString();
 				}
 
-				String Name = dsCache.Tables["ISSubSection"].Select("SectionId=" + sectionId.ToString() + " AND SubSectionId=" + subSectionId.ToString())[0]["Name"].ToString();
-				DataRow drNewItem = DB.NewInspectionItem(ref dsCache, Convert.ToInt32(drInspectionHeader["Id"].ToString()), Convert.ToInt32(sectionId.ToString()), Convert.ToInt32(subSectionId.ToString()), Name, Convert.ToInt32(drInspectionHeader["hcType"].ToString()));
+				String subSectionName = dsCache.Tables["ISSubSection"].Select("SectionId=" + sectionId.ToString() + " AND SubSectionId=" + subSectionId.ToString())[0]["Name"].ToString();
+				DataRow drNewItem = DB.NewInspectionItem(ref dsCache, Convert.ToInt32(drInspectionHeader["Id"].ToString()), Convert.ToInt32(sectionId.ToString()), Convert.ToInt32(subSectionId.ToString()), subSectionName, Convert.ToInt32(drInspectionHeader["hcType"].ToString()));
 				DataRow drLinkedItem = dsCache.Tables["ISItemLinked"].Select("PreviousItemId=" + previousItemId.ToString())[0];
 				drLinkedItem["MappedSectionId"] = sectionId;
 				drLinkedItem["MappedSubSectionId"] = subSectionId;
 
 				DataRow[] drsMatch = null;
 				Boolean matchFound = false;
-				Int32 _ItemId = Convert.ToInt32(drNewItem["ItemId"]);
-				Int32 Type = Convert.ToInt32(dsCache.Tables["ISHeader"].Rows[0]["TypeId"]);
+				Int32 linkedItemId = Convert.ToInt32(drNewItem["ItemId"]);
+				Int32 typeId = Convert.ToInt32(dsCache.Tables["ISHeader"].Rows[0]["TypeId"]);
 				Int32 prevType = Convert.ToInt32(drLinkedItem["PreviousTypeId"]);
 
 				// Where the type is the same, an existing item in the same section and subsection
 				// is reused, so a second item is not created for that slot.
-				if (Type == prevType)
+				if (typeId == prevType)
 				{
 					drsMatch = dsCache.Tables["ISItem"].Select(String.Format("SectionId = {0} AND SubSectionId = {1}", sectionId, subSectionId));
 					if (drsMatch.Length > 0)
 					{
-						_ItemId = Convert.ToInt32(drsMatch[0]["ItemId"]);
-						drNewItem["ItemId"] = _ItemId;
+						linkedItemId = Convert.ToInt32(drsMatch[0]["ItemId"]);
+						drNewItem["ItemId"] = linkedItemId;
 						matchFound = true;
 					}
 				}
 
-				drLinkedItem["ItemId"] = _ItemId;
+				drLinkedItem["ItemId"] = linkedItemId;
 				DBShared.ReturnDataString ret = DB.SaveInspectionLinkedItem(DealerCode, drLinkedItem);
 				// A failed save takes the mapping and item id back out of the cache, as the server
 				// never got them.
