@@ -111,7 +111,7 @@ namespace syritia
 
             // Without a media security key, the video and photo buttons are hidden, since uploads
             // need that key.
-            string securityKey = DB.Cache_TableField(dsCache, "Site", "MediaSecurityKey").ToString();
+            string securityKey = DB.Cache_TableField(dsCache, "Site", "MediaSecurityKey");
             if(securityKey == "")
             {
                 FindViewById<ImageButton>(Resource.Id.imageButtonVideo).Visibility = ViewStates.Gone;
@@ -283,23 +283,23 @@ namespace syritia
                         // A device camera recording is handed to the upload receiver by broadcast,
                         // with the inspection, site, dealer and key details, and item 0 for the
                         // header.
-                        var RestartService = new Intent(this, typeof(VideoService.UploadBroadcastReceiver));
+                        var uploadIntent = new Intent(this, typeof(VideoService.UploadBroadcastReceiver));
 
-                        RestartService.SetAction(VideoService.UploadBroadcastReceiver.UPLOAD_VIDEO);                        
+                        uploadIntent.SetAction(VideoService.UploadBroadcastReceiver.UPLOAD_VIDEO);                        
 
-                        RestartService.AddCategory(Intent.CategoryDefault);
+                        uploadIntent.AddCategory(Intent.CategoryDefault);
 
-                        RestartService.PutExtra("InspectionID", DB.Cache_TableField(dsCache, "ISHeader", "Id"));
-                        RestartService.PutExtra("ItemID", "0");
-                        RestartService.PutExtra("SiteName", DB.Cache_TableField(dsCache, "Site", "SiteName"));
-                        RestartService.PutExtra("FileName", _file.AbsolutePath);
-                        RestartService.PutExtra("DealerCode", DB.Cache_TableField(dsCache, "Users", "Dealer"));
-                        RestartService.PutExtra("DealerName", DB.Cache_TableField(dsCache, "Dealers", "Name"));
-                        RestartService.PutExtra("DealerUid", DB.Cache_TableField(dsCache, "Dealers", "Uid"));
-                        RestartService.PutExtra("DealerMarque", "");
-                        RestartService.PutExtra("SecurityKey", DB.Cache_TableField(dsCache, "Site", "MediaSecurityKey"));
+                        uploadIntent.PutExtra("InspectionID", DB.Cache_TableField(dsCache, "ISHeader", "Id"));
+                        uploadIntent.PutExtra("ItemID", "0");
+                        uploadIntent.PutExtra("SiteName", DB.Cache_TableField(dsCache, "Site", "SiteName"));
+                        uploadIntent.PutExtra("FileName", _file.AbsolutePath);
+                        uploadIntent.PutExtra("DealerCode", DB.Cache_TableField(dsCache, "Users", "Dealer"));
+                        uploadIntent.PutExtra("DealerName", DB.Cache_TableField(dsCache, "Dealers", "Name"));
+                        uploadIntent.PutExtra("DealerUid", DB.Cache_TableField(dsCache, "Dealers", "Uid"));
+                        uploadIntent.PutExtra("DealerMarque", "");
+                        uploadIntent.PutExtra("SecurityKey", DB.Cache_TableField(dsCache, "Site", "MediaSecurityKey"));
 
-                        SendBroadcast(RestartService);
+                        SendBroadcast(uploadIntent);
 
 
                         drInspectionHeader["ExtStatus"] = -1;
@@ -370,7 +370,7 @@ namespace syritia
             if (!dsCache.Tables.Contains("VehicleDamageTypes"))
             {
 
-                DBShared.ReturnDataTable rtnDmgType = DB.GetVehicleDamageTypes(DealerCode, DB.Cache_TableField(dsCache, "Users", "PDAModel").ToString(), "H");
+                DBShared.ReturnDataTable rtnDmgType = DB.GetVehicleDamageTypes(DealerCode, DB.Cache_TableField(dsCache, "Users", "PDAModel"), "H");
 
                 if (rtnDmgType.Status == DBShared.StatusType.Failed)
                 {
@@ -890,7 +890,7 @@ namespace syritia
 
                         foreach (DataRow drItem in drItems)
                         {
-                            if ((decimal)Math.Abs(Convert.ToInt32(drItem["InnerId"].ToString()) - Convert.ToInt32(drItem["OuterId"].ToString())) >= minOutcomeDifference)
+                            if (Math.Abs(Convert.ToInt32(drItem["InnerId"].ToString()) - Convert.ToInt32(drItem["OuterId"].ToString())) >= minOutcomeDifference)
                             {
                                 found = true;
                                 break;
@@ -1027,10 +1027,10 @@ namespace syritia
 
             foreach (DataRow drSubsection in dsCache.Tables["ISSubSection"].Select("Special='MULTI_OUTCOME'"))
             {
-                foreach (DataRow iitem in dsCache.Tables["ISITem"].Select("OutcomeId >0 AND RAG IN(1,2,3) AND SectionId=" + drSubsection["SectionId"].ToString() + " AND SubSectionId=" + drSubsection["SubSectionId"].ToString()))
+                foreach (DataRow drItem in dsCache.Tables["ISITem"].Select("OutcomeId >0 AND RAG IN(1,2,3) AND SectionId=" + drSubsection["SectionId"].ToString() + " AND SubSectionId=" + drSubsection["SubSectionId"].ToString()))
                 {
                     // A ManufacturerId of -1 counts as tyre details not entered.
-                    if (dsCache.Tables["ISTyre"].Select("ManufacturerId <> -1 AND ItemId=" + iitem["ItemId"].ToString()).Length==0)
+                    if (dsCache.Tables["ISTyre"].Select("ManufacturerId <> -1 AND ItemId=" + drItem["ItemId"].ToString()).Length==0)
                     {
                         missingTyreInformation.Add(drSubsection["Name"].ToString());
                     }
