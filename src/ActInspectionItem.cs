@@ -239,20 +239,20 @@ public class ActInspectionItem : Activity
             }
 
             CheckBox chkState = viewTyre.FindViewById<CheckBox>(Resource.Id.chkNailKit);
-            chkState.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyeOption_CheckedChange);
+            chkState.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyreOption_CheckedChange);
             SetTyreOptionCheckBox(ref chkState);
             chkState = viewTyre.FindViewById<CheckBox>(Resource.Id.chkRunFlat);
-            chkState.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyeOption_CheckedChange);
+            chkState.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyreOption_CheckedChange);
             SetTyreOptionCheckBox(ref chkState);
             chkState = viewTyre.FindViewById<CheckBox>(Resource.Id.chkSmartRepair);
-            chkState.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyeOption_CheckedChange);
+            chkState.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyreOption_CheckedChange);
             SetTyreOptionCheckBox(ref chkState);
 
             chkState = viewTyre.FindViewById<CheckBox>(Resource.Id.chkTPMS);
-            chkState.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyeOption_CheckedChange);
+            chkState.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyreOption_CheckedChange);
             SetTyreOptionCheckBox(ref chkState);
             chkState = viewTyre.FindViewById<CheckBox>(Resource.Id.chkEMarker);
-            chkState.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyeOption_CheckedChange);
+            chkState.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyreOption_CheckedChange);
             SetTyreOptionCheckBox(ref chkState);
 
             spinTyreType  = viewTyre.FindViewById<Spinner>(Resource.Id.spinTyreType);
@@ -491,7 +491,7 @@ public class ActInspectionItem : Activity
         btnPhoto.Click += new EventHandler(btnPhoto_Click);
 
         // An empty media key hides video and photo capture.
-        if (DB.Cache_TableField(dsCache, "Site", "MediaSecurityKey").ToString() == "")
+        if (DB.Cache_TableField(dsCache, "Site", "MediaSecurityKey") == "")
         {
             btnVideo.Visibility = ViewStates.Gone;
             btnPhoto.Visibility = ViewStates.Gone;
@@ -647,7 +647,7 @@ public class ActInspectionItem : Activity
                     {  
                         Intent i = new Intent(this, typeof(VideoService.UploadBroadcastReceiver));
                         i.SetAction(VideoService.UploadBroadcastReceiver.UPLOAD_VIDEO);
-                        i.AddCategory("android.intent.category.DEFAULT");
+                        i.AddCategory(Intent.CategoryDefault);
                         i.PutExtra("InspectionID", DB.Cache_TableField(dsCache, "ISHeader", "Id"));
                         i.PutExtra("ItemID", ItemId.ToString());
                         i.PutExtra("SiteName", DB.Cache_TableField(dsCache, "Site", "SiteName"));
@@ -721,7 +721,7 @@ public class ActInspectionItem : Activity
     /// <summary>
     /// Sets or clears this checkbox's bit in the stored mask and leaves the other bits as they are.
     /// </summary>
-    private void tyeOption_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e)
+    private void tyreOption_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e)
     {
         CheckBox chk = (CheckBox)sender;
         int bit = Convert.ToInt32(chk.Tag.ToString());
@@ -734,7 +734,7 @@ public class ActInspectionItem : Activity
         {
             TyreOptions = (TyreOptions & ~bit);
         }
-        drInspectionTyre["TyreOptions"] = (object)TyreOptions;
+        drInspectionTyre["TyreOptions"] = TyreOptions;
     }
     /// <summary>
     /// Position 0 is the prompt. The pressure's non-zero RAG replaces the item's RAG when it is
@@ -759,7 +759,7 @@ public class ActInspectionItem : Activity
                 }
             }
         }
-        drInspectionItem["RAG"] = (object)intRAG;
+        drInspectionItem["RAG"] = intRAG;
         switch (Convert.ToInt32(drInspectionItem["RAG"].ToString()))
         {
             case 1: radRed.Checked = true; break;
