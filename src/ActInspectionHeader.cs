@@ -40,10 +40,10 @@ namespace syritia
         private DBShared DB = new DBShared();
         private readonly object cacheLock = new object();
 
-        private const int RESULT_VIDEO_PREVIEW = 101;
-        private const int RESULT_VIDEO_UPLOAD = 102;
-        private const int RESULT_IMAGE_PREVIEW = 201;
-        private const int RESULT_IMAGE_UPLOAD = 202;
+        private const int RESULT_IMAGE_PREVIEW = 101;
+        private const int RESULT_IMAGE_UPLOAD = 102;
+        private const int RESULT_VIDEO_PREVIEW = 201;
+        private const int RESULT_VIDEO_UPLOAD = 202;
 
         private const int RESULT_DEVICE_CAMERA_UPLOAD = 302;
         public Java.IO.File _file;
@@ -205,7 +205,7 @@ namespace syritia
 
                 activity.PutExtra("itemId", 0);
 
-                StartActivityForResult(activity, RESULT_IMAGE_PREVIEW);
+                StartActivityForResult(activity, RESULT_VIDEO_PREVIEW);
             }
         }
 
@@ -216,7 +216,7 @@ namespace syritia
 
             activity.PutExtra("itemId", 0);
 
-            StartActivityForResult(activity, RESULT_VIDEO_PREVIEW);
+            StartActivityForResult(activity, RESULT_IMAGE_PREVIEW);
         }
 
         /// <summary>
@@ -229,15 +229,15 @@ namespace syritia
 
             switch (requestCode)
             {
-                case RESULT_VIDEO_PREVIEW:
+                case RESULT_IMAGE_PREVIEW:
                     if (resultCode == Result.Ok)
                     {
                         // The returned intent is relaunched as the upload step, and its result
-                        // arrives as RESULT_IMAGE_UPLOAD.
-                        StartActivityForResult(data, RESULT_IMAGE_UPLOAD);
+                        // arrives as RESULT_VIDEO_UPLOAD.
+                        StartActivityForResult(data, RESULT_VIDEO_UPLOAD);
                     }
                     break;
-                case RESULT_VIDEO_UPLOAD:
+                case RESULT_IMAGE_UPLOAD:
                     if (resultCode == Result.Ok)
                     {
                         drInspectionHeader["ExtStatus"] = -1;
@@ -252,13 +252,13 @@ namespace syritia
                     }
 
                     break;
-                case RESULT_IMAGE_PREVIEW:
+                case RESULT_VIDEO_PREVIEW:
                     if (resultCode == Result.Ok)
                     {
-                        StartActivityForResult(data, RESULT_IMAGE_UPLOAD);
+                        StartActivityForResult(data, RESULT_VIDEO_UPLOAD);
                     }
                     break;
-                case RESULT_IMAGE_UPLOAD:
+                case RESULT_VIDEO_UPLOAD:
 
                     if (resultCode == Result.Ok)
                     {

@@ -94,10 +94,10 @@ public class ActInspectionItem : Activity
 
     InspectionCache cache;
 
-    const int RESULT_VIDEO_PREVIEW = 101;
-    const int RESULT_VIDEO_UPLOAD = 102;
-    const int RESULT_IMAGE_PREVIEW = 201;
-    const int RESULT_IMAGE_UPLOAD = 202;
+    const int RESULT_IMAGE_PREVIEW = 101;
+    const int RESULT_IMAGE_UPLOAD = 102;
+    const int RESULT_VIDEO_PREVIEW = 201;
+    const int RESULT_VIDEO_UPLOAD = 202;
     const int RESULT_DEVICE_CAMERA_UPLOAD = 302;
 
     public Java.IO.File _file;
@@ -578,7 +578,7 @@ public class ActInspectionItem : Activity
         CameraActivity cameraScreen = new CameraActivity();
         Intent intent = new Intent(this, cameraScreen.Class);
         intent.PutExtra("itemId", ItemId);
-        StartActivityForResult(intent, RESULT_VIDEO_PREVIEW);
+        StartActivityForResult(intent, RESULT_IMAGE_PREVIEW);
     }
 
     /// <summary>
@@ -604,16 +604,16 @@ public class ActInspectionItem : Activity
 
         switch (requestCode)
         {
-            case RESULT_VIDEO_PREVIEW:
+            case RESULT_IMAGE_PREVIEW:
                 {
                     if (resultCode == Result.Ok)
                     {
-                        StartActivityForResult(data, RESULT_VIDEO_UPLOAD);
+                        StartActivityForResult(data, RESULT_IMAGE_UPLOAD);
                     }
                     break;
                 }
 
-            case RESULT_VIDEO_UPLOAD:
+            case RESULT_IMAGE_UPLOAD:
                 {
                     if (resultCode == Result.Ok)
                     {
@@ -623,15 +623,15 @@ public class ActInspectionItem : Activity
                     break;
                 }
 
-            case RESULT_IMAGE_PREVIEW:
+            case RESULT_VIDEO_PREVIEW:
                 {
                     if (resultCode == Result.Ok)
                     {
-                        StartActivityForResult(data, RESULT_IMAGE_UPLOAD);
+                        StartActivityForResult(data, RESULT_VIDEO_UPLOAD);
                     }
                     break;
                 }
-            case RESULT_IMAGE_UPLOAD:
+            case RESULT_VIDEO_UPLOAD:
                 {
                     if (resultCode == Result.Ok)
                     {
@@ -703,7 +703,7 @@ public class ActInspectionItem : Activity
             VideoActivity videoScreen = new VideoActivity();
             Intent intent = new Intent(this, videoScreen.Class);
             intent.PutExtra("itemId", ItemId);
-            StartActivityForResult(intent, RESULT_IMAGE_PREVIEW);
+            StartActivityForResult(intent, RESULT_VIDEO_PREVIEW);
         }
     }
 
