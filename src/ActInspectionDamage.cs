@@ -82,9 +82,9 @@ namespace syritia
                 BitmapFactory.Options options = new BitmapFactory.Options();
                 options.InMutable = true;
 
-                byte[] tmpByte = (byte[])drInspectionHeader["CarImage"];
+                byte[] carImage = (byte[])drInspectionHeader["CarImage"];
 
-                bm = BitmapFactory.DecodeByteArray(tmpByte, 0, tmpByte.Length, options);
+                bm = BitmapFactory.DecodeByteArray(carImage, 0, carImage.Length, options);
 
                 paintView.setBackgroundImage(bm);
             }
