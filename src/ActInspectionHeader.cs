@@ -384,11 +384,11 @@ namespace syritia
                 }
                 else
                 {
-                    DataTable dtSection = rtnDmgType.ReturnValue;
-                    dtSection.TableName = "VehicleDamageTypes";
+                    DataTable dtDamageTypes = rtnDmgType.ReturnValue;
+                    dtDamageTypes.TableName = "VehicleDamageTypes";
 
                     // A copy is added because a DataTable can belong to only one DataSet.
-                    dsCache.Tables.Add(dtSection.Copy());
+                    dsCache.Tables.Add(dtDamageTypes.Copy());
 
                     DB.SaveCache(dsCache);
                 }
