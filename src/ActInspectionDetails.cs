@@ -317,7 +317,7 @@ namespace syritia
             }
         }
 
-        void BuildSubSections(ref ScrollView sv_Section, DataRow[] drSections, bool hideSubSections)
+        void BuildSubSections(ref ScrollView sv_Section, DataRow[] subSectionRows, bool hideSubSections)
         {
             TableRow.LayoutParams rowParams = new TableRow.LayoutParams(ViewGroup.LayoutParams.FillParent, ViewGroup.LayoutParams.WrapContent);
             TableLayout tblRows = new TableLayout(this);
@@ -326,7 +326,7 @@ namespace syritia
             tblRows.SetTag(Resource.Id.tag_SubSectionId, "SUBSECTIONS");
             tblRows.LayoutParameters = rowParams;
 
-            foreach (DataRow drSubSections in drSections)
+            foreach (DataRow drSubSections in subSectionRows)
             {
                 if (detailsType == 0 || (detailsType == 1 && dsCache.Tables["ISItem"].Select("SectionId=" + drSubSections["SectionId"].ToString() + " AND SubSectionId=" + drSubSections["SubSectionId"].ToString() + " AND OutcomeId <> -1").Length > 0))
                 {
