@@ -83,14 +83,14 @@ namespace syritia
 			// every item saved later depend on it.
 			dsCache.Tables["ISHeader"].Rows[0]["Id"] = Convert.ToInt32(ret.ReturnValue);
 
-			DBShared.ReturnDataSet ret2 = DB.GetInspectionDetails(ref dsCache, DealerCode, Convert.ToInt32(DB.Cache_TableField(dsCache, "Bookings", "Booking")), DB.Cache_TableField(dsCache, "Bookings", "RegNo"), EmpNo);
-			if (ret2.Status == DBShared.StatusType.Failed)
+			DBShared.ReturnDataSet retDetails = DB.GetInspectionDetails(ref dsCache, DealerCode, Convert.ToInt32(DB.Cache_TableField(dsCache, "Bookings", "Booking")), DB.Cache_TableField(dsCache, "Bookings", "RegNo"), EmpNo);
+			if (retDetails.Status == DBShared.StatusType.Failed)
 			{
-				textViewError.Text = ret2.ErrorMessage;
+				textViewError.Text = retDetails.ErrorMessage;
 				return;
 			}
 
-			DB.Cache_AddInspectionDetails(ref dsCache, ret2.ReturnValue);
+			DB.Cache_AddInspectionDetails(ref dsCache, retDetails.ReturnValue);
 			// The cache is saved before moving on because the next activity reads it with
 			// GetCache.
 			DB.SaveCache(dsCache);
