@@ -238,22 +238,22 @@ public class ActInspectionItem : Activity
                 viewTyre.FindViewById<TextView>(Resource.Id.TyreDepthOuterLabel).SetText(Resource.String.tyrePartWorn_Inner);
             }
 
-            CheckBox chkState = viewTyre.FindViewById<CheckBox>(Resource.Id.chkNailKit);
-            chkState.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyreOption_CheckedChange);
-            SetTyreOptionCheckBox(ref chkState);
-            chkState = viewTyre.FindViewById<CheckBox>(Resource.Id.chkRunFlat);
-            chkState.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyreOption_CheckedChange);
-            SetTyreOptionCheckBox(ref chkState);
-            chkState = viewTyre.FindViewById<CheckBox>(Resource.Id.chkSmartRepair);
-            chkState.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyreOption_CheckedChange);
-            SetTyreOptionCheckBox(ref chkState);
+            CheckBox chkTyreOption = viewTyre.FindViewById<CheckBox>(Resource.Id.chkNailKit);
+            chkTyreOption.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyreOption_CheckedChange);
+            SetTyreOptionCheckBox(ref chkTyreOption);
+            chkTyreOption = viewTyre.FindViewById<CheckBox>(Resource.Id.chkRunFlat);
+            chkTyreOption.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyreOption_CheckedChange);
+            SetTyreOptionCheckBox(ref chkTyreOption);
+            chkTyreOption = viewTyre.FindViewById<CheckBox>(Resource.Id.chkSmartRepair);
+            chkTyreOption.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyreOption_CheckedChange);
+            SetTyreOptionCheckBox(ref chkTyreOption);
 
-            chkState = viewTyre.FindViewById<CheckBox>(Resource.Id.chkTPMS);
-            chkState.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyreOption_CheckedChange);
-            SetTyreOptionCheckBox(ref chkState);
-            chkState = viewTyre.FindViewById<CheckBox>(Resource.Id.chkEMarker);
-            chkState.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyreOption_CheckedChange);
-            SetTyreOptionCheckBox(ref chkState);
+            chkTyreOption = viewTyre.FindViewById<CheckBox>(Resource.Id.chkTPMS);
+            chkTyreOption.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyreOption_CheckedChange);
+            SetTyreOptionCheckBox(ref chkTyreOption);
+            chkTyreOption = viewTyre.FindViewById<CheckBox>(Resource.Id.chkEMarker);
+            chkTyreOption.CheckedChange += new EventHandler<CompoundButton.CheckedChangeEventArgs>(tyreOption_CheckedChange);
+            SetTyreOptionCheckBox(ref chkTyreOption);
 
             spinTyreType  = viewTyre.FindViewById<Spinner>(Resource.Id.spinTyreType);
 
